@@ -1836,6 +1836,7 @@ namespace FlowText1010p
                                     // handed the next row's stream. All seven rows of every
                                     // character go through this one object.
                                     player.Dispose();
+                                    player.Stop();
 
                                     // This is the same cancellation poll again, now between rows 1
                                     // and 2. Every row gets its own poll, so stopping never cuts a
@@ -1860,6 +1861,7 @@ namespace FlowText1010p
                                     System.Threading.Thread.Sleep(FontS_160A);
 
                                     player.Dispose();
+                                    player.Stop();
 
                                     for (int i = 1; i <= 100; i++)
                                     {
@@ -1878,6 +1880,7 @@ namespace FlowText1010p
                                     System.Threading.Thread.Sleep(FontS_160A);
 
                                     player.Dispose();
+                                    player.Stop();
 
                                     for (int i = 1; i <= 100; i++)
                                     {
@@ -1896,6 +1899,7 @@ namespace FlowText1010p
                                     System.Threading.Thread.Sleep(FontS_160A);
 
                                     player.Dispose();
+                                    player.Stop();
 
                                     for (int i = 1; i <= 100; i++)
                                     {
@@ -1913,6 +1917,7 @@ namespace FlowText1010p
                                     System.Threading.Thread.Sleep(FontS_160A);
 
                                     player.Dispose();
+                                    player.Stop();
 
                                     for (int i = 1; i <= 100; i++)
                                     {
@@ -1930,6 +1935,7 @@ namespace FlowText1010p
                                     System.Threading.Thread.Sleep(FontS_160A);
 
                                     player.Dispose();
+                                    player.Stop();
 
                                     for (int i = 1; i <= 100; i++)
                                     {

@@ -802,7 +802,7 @@ namespace FlowText1010p
                         }
                         else
                         {
-                            DateTime dt_min = new DateTime(s_year, s_month, s_day, s_hour, s_min, s_sec);
+                            DateTime dt_min = new DateTime(s_year, s_month, s_day, s_hour, l_min, s_sec);
                             TimeSpan ts_dif_sec = dt_min.Subtract(dt1);
                             string st_sec_mini_sec = ts_dif_sec.TotalSeconds.ToString("##.##");
                             int no = 60 - s_sec;

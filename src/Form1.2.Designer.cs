@@ -2355,12 +2355,13 @@ namespace FlowText1010p
                             Debug.Write("@");
                             Application.DoEvents(); 
                         }
-                        byte[] wavBuffer = PrepareWave_90_A_1(10, fa, fs);
+                        int[] wavBuffer = PrepareWave_90_A_1(10, fa, fs);
                         wavStream = PrepareStream(wavHdr, wavBuffer);
                         player.Stream = wavStream;
                         player.PlayLooping();
                         System.Threading.Thread.Sleep(FontS_90A + 500);
                         player.Dispose();
+                        player.Stop();
 
                         for (int LL = 1; LL <= 100; LL++)
                         {
@@ -2369,12 +2370,13 @@ namespace FlowText1010p
                             Application.DoEvents();
                         }
                      
-                        byte[] wavBuffer_2 = PrepareWave_90_A_2(10, fa, fs);
+                        int[] wavBuffer_2 = PrepareWave_90_A_2(10, fa, fs);
                         wavStream = PrepareStream(wavHdr, wavBuffer_2);
                         player.Stream = wavStream;
                         player.PlayLooping();
                         System.Threading.Thread.Sleep(FontS_90A );
                         player.Dispose();
+                        player.Stop();
 
                         
                         for (int LL = 1; LL <= 100; LL++)
@@ -2384,12 +2386,13 @@ namespace FlowText1010p
                             Application.DoEvents();
                         }
                     
-                        byte[] wavBuffer_3 = PrepareWave_90_A_3(10, fa, fs);
+                        int[] wavBuffer_3 = PrepareWave_90_A_3(10, fa, fs);
                         wavStream = PrepareStream(wavHdr, wavBuffer_3);
                         player.Stream = wavStream;
                         player.PlayLooping();
                         System.Threading.Thread.Sleep(FontS_90A );
                         player.Dispose();
+                        player.Stop();
 
                         for (int LL = 1; LL <= 100; LL++)
                         {
@@ -2397,12 +2400,13 @@ namespace FlowText1010p
                             Debug.Write("@");
                             Application.DoEvents();
                         }
-                        byte[] wavBuffer_4 = PrepareWave_90_A_4(10, fa, fs);
+                        int[] wavBuffer_4 = PrepareWave_90_A_4(10, fa, fs);
                         wavStream = PrepareStream(wavHdr, wavBuffer_4);
                         player.Stream = wavStream;
                         player.PlayLooping();
                         System.Threading.Thread.Sleep(FontS_90A );
                         player.Dispose();
+                        player.Stop();
 
                         for (int LL = 1; LL <= 100; LL++)
                         {
@@ -2410,12 +2414,13 @@ namespace FlowText1010p
                             Debug.Write("@");
                             Application.DoEvents();
                         }
-                        byte[] wavBuffer_5 = PrepareWave_90_A_5(10, fa, fs);
+                        int[] wavBuffer_5 = PrepareWave_90_A_5(10, fa, fs);
                         wavStream = PrepareStream(wavHdr, wavBuffer_5);
                         player.Stream = wavStream;
                         player.PlayLooping();
                         System.Threading.Thread.Sleep(FontS_90A );
                         player.Dispose();
+                        player.Stop();
 
                         for (int LL = 1; LL <= 100; LL++)
                         {
@@ -2423,12 +2428,13 @@ namespace FlowText1010p
                             Debug.Write("@");
                             Application.DoEvents();
                         }
-                        byte[] wavBuffer_6 = PrepareWave_90_A_6(10, fa, fs);
+                        int[] wavBuffer_6 = PrepareWave_90_A_6(10, fa, fs);
                         wavStream = PrepareStream(wavHdr, wavBuffer_6);
                         player.Stream = wavStream;
                         player.PlayLooping();
                         System.Threading.Thread.Sleep(FontS_90A);
                         player.Dispose();
+                        player.Stop();
 
                         for (int LL = 1; LL <= 100; LL++)
                         {
@@ -2436,7 +2442,7 @@ namespace FlowText1010p
                             Debug.Write("@");
                             Application.DoEvents();
                         }
-                        byte[] wavBuffer_7 = PrepareWave_90_A_7(10, fa, fs);
+                        int[] wavBuffer_7 = PrepareWave_90_A_7(10, fa, fs);
                         wavStream = PrepareStream(wavHdr, wavBuffer_7);
                         player.Stream = wavStream;
                         player.PlayLooping();
@@ -2459,19 +2465,19 @@ namespace FlowText1010p
                         ch_6_9.Checked = false; ch_6_10.Checked = false; ch_6_11.Checked = false; ch_6_12.Checked = false; ch_6_13.Checked = false; ch_6_14.Checked = false; ch_6_15.Checked = false; ch_6_16.Checked = false; ch_6_17.Checked = false;
                         ch_7_0.Checked = false; ch_7_1.Checked = false; ch_7_2.Checked = false; ch_7_3.Checked = false; ch_7_4.Checked = false; ch_7_5.Checked = false; ch_7_6.Checked = false; ch_7_7.Checked = false; ch_7_8.Checked = false;
                         ch_7_9.Checked = false; ch_7_10.Checked = false; ch_7_11.Checked = false; ch_7_12.Checked = false; ch_7_13.Checked = false; ch_7_14.Checked = false; ch_7_15.Checked = false; ch_7_16.Checked = false; ch_7_17.Checked = false;
-                        byte[] wavBuffer_7_9_11_13_15_17 = PrepareWave_90A_1_X(Del_90A, fa, fs); 
+                        int[] wavBuffer_7_9_11_13_15_17 = PrepareWave_90A_1_X(Del_90A, fa, fs); 
                         wavStream = PrepareStream(wavHdr, wavBuffer_7_9_11_13_15_17);
-                        byte[] wavBuffer_7_9_11_13_15_17_2 = PrepareWave_90A_2_X(Del_90A, fa, fs); 
+                        int[] wavBuffer_7_9_11_13_15_17_2 = PrepareWave_90A_2_X(Del_90A, fa, fs); 
                         wavStream = PrepareStream(wavHdr, wavBuffer_7_9_11_13_15_17_2);
-                        byte[] wavBuffer_7_9_11_13_15_17_3 = PrepareWave_90A_3_X(Del_90A, fa, fs); 
+                        int[] wavBuffer_7_9_11_13_15_17_3 = PrepareWave_90A_3_X(Del_90A, fa, fs); 
                         wavStream = PrepareStream(wavHdr, wavBuffer_7_9_11_13_15_17_3);
-                        byte[] wavBuffer_7_9_11_13_15_17_4 = PrepareWave_90A_4_X(Del_90A, fa, fs); 
+                        int[] wavBuffer_7_9_11_13_15_17_4 = PrepareWave_90A_4_X(Del_90A, fa, fs); 
                         wavStream = PrepareStream(wavHdr, wavBuffer_7_9_11_13_15_17_4);
-                        byte[] wavBuffer_7_9_11_13_15_17_5 = PrepareWave_90A_5_X(Del_90A, fa, fs); 
+                        int[] wavBuffer_7_9_11_13_15_17_5 = PrepareWave_90A_5_X(Del_90A, fa, fs); 
                         wavStream = PrepareStream(wavHdr, wavBuffer_7_9_11_13_15_17_5);
-                        byte[] wavBuffer_7_9_11_13_15_17_6 = PrepareWave_90A_6_X(Del_90A, fa, fs); 
+                        int[] wavBuffer_7_9_11_13_15_17_6 = PrepareWave_90A_6_X(Del_90A, fa, fs); 
                         wavStream = PrepareStream(wavHdr, wavBuffer_7_9_11_13_15_17_6);
-                        byte[] wavBuffer_7_9_11_13_15_17_7 = PrepareWave_90A_7_X(Del_90A, fa, fs); 
+                        int[] wavBuffer_7_9_11_13_15_17_7 = PrepareWave_90A_7_X(Del_90A, fa, fs); 
                         wavStream = PrepareStream(wavHdr, wavBuffer_7_9_11_13_15_17_7);
 
                     }

@@ -484,6 +484,7 @@ namespace FlowText1010p
 			this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
 			this.Text = "FlowText-1010p     Ver2015.07.29";
 			this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Form1_FormClosing);
+			this.Load += new System.EventHandler(this.Form1_Load);
 			((System.ComponentModel.ISupportInitialize)(this.trackBar1)).EndInit();
 			this.groupBox2.ResumeLayout(false);
 			this.groupBox2.PerformLayout();

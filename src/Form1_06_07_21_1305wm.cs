@@ -4,11 +4,6 @@ using System.Windows.Forms;
 using System.Windows;
 using System.IO.Ports;
 using System.Management;
-using System.Windows.Media.Effects;
-using System.Windows.Media.Animation;
-using System.Windows.Interop;
-using AForge.Video;
-using AForge.Video.DirectShow;
 using System.Drawing.Imaging;
 
 namespace FlowText1010p
@@ -17,38 +12,6 @@ namespace FlowText1010p
     {
         double B7_0, B7_1, B7_2, B7_3, B7_4, B7_5, B7_6, B7_7, B7_8, B7_9, B7_10, B7_11, B7_12, B7_13, B7_14, B7_15, B7_16, B7_17, B7_18, B7_19, B7_20, B7_21, B7_22, B7_23, B7_24, B7_25, B7_26, B7_27, B7_28, B7_29, B7_30, B7_31;
 
-        CheckBox ch_7_0;
-        CheckBox ch_7_1;
-        CheckBox ch_7_2;
-        CheckBox ch_7_3;
-        CheckBox ch_7_4;
-        CheckBox ch_7_5;
-        CheckBox ch_7_6;
-        CheckBox ch_7_7;
-        CheckBox ch_7_8;
-        CheckBox ch_7_9;
-        CheckBox ch_7_10;
-        CheckBox ch_7_11;
-        CheckBox ch_7_12;
-        CheckBox ch_7_13;
-        CheckBox ch_7_14;
-        CheckBox ch_7_15;
-        CheckBox ch_7_16;
-        CheckBox ch_7_17;
-        CheckBox ch_7_18;
-        CheckBox ch_7_19;
-        CheckBox ch_7_20;
-        CheckBox ch_7_21;
-        CheckBox ch_7_22;
-        CheckBox ch_7_23;
-        CheckBox ch_7_24;
-        CheckBox ch_7_25;
-        CheckBox ch_7_26;
-        CheckBox ch_7_27;
-        CheckBox ch_7_28;
-        CheckBox ch_7_29;
-        CheckBox ch_7_30;
-        CheckBox ch_7_31;
 
         /// <summary>
         /// Fills one buffer of dur * fs samples, each the sum of the tone terms, with tones taken
@@ -138,7 +101,7 @@ namespace FlowText1010p
                     full * generateWave_160_A_7(Math.PI * 2 * B7_28 * i / fs) +
                     full * generateWave_160_A_7(Math.PI * 2 * B7_29 * i / fs) +
                     full * generateWave_160_A_7(Math.PI * 2 * B7_30 * i / fs) +
-                    full * generateWave_160_A_1(Math.PI * 2 * B7_31 * i / fs);
+                    full * generateWave_160_A_7(Math.PI * 2 * B7_31 * i / fs);
                 // Floor rounds toward negative infinity, so -2.3 becomes -3 and 2.7 becomes 2.
                 de = Math.Floor(de);
                 // Convert.ToInt32 throws OverflowException when the summed value falls outside the
@@ -150,8 +113,6 @@ namespace FlowText1010p
             return d;
         }
 
-        private double fa;
-        private uint fs;
         private double LevW14_1;
         private double ST_W14_1;
         private double full;

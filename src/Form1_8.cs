@@ -1417,6 +1417,7 @@ namespace FlowText1010p
             // 
             // groupBox6
             // 
+            this.groupBox6.Controls.Add(this.button18);
             this.groupBox6.Controls.Add(this.label43);
             this.groupBox6.Controls.Add(this.comboBox1);
             this.groupBox6.Controls.Add(this.label41);
@@ -1467,21 +1468,41 @@ namespace FlowText1010p
             this.comboBox15.Text = "Dtr+Rts";
             this.comboBox15.SelectedIndexChanged += new System.EventHandler(this.comboBox15_SelectedIndexChanged);
             // 
+            // button18
+            // 
+            this.button18.Location = new System.Drawing.Point(120, 33);
+            this.button18.Name = "button18";
+            this.button18.Size = new System.Drawing.Size(75, 25);
+            this.button18.TabIndex = 57;
+            this.button18.Text = "PTT Test";
+            this.button18.UseVisualStyleBackColor = true;
+            this.button18.Click += new System.EventHandler(this.button18_Click);
+            // 
             // timer4
             // 
             this.timer4.Tick += new System.EventHandler(this.timer4_Tick);
             // 
+            // timer3
+            // 
+            this.timer3.Tick += new System.EventHandler(this.timer3_Tick);
+            // 
             // backgroundWorker1
             // 
             this.backgroundWorker1.DoWork += new System.ComponentModel.DoWorkEventHandler(this.backgroundWorker1_DoWork);
+            this.backgroundWorker1.WorkerSupportsCancellation = true;
+            this.backgroundWorker1.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.backgroundWorker1_RunWorkerCompleted);
             // 
             // backgroundWorker2
             // 
             this.backgroundWorker2.DoWork += new System.ComponentModel.DoWorkEventHandler(this.backgroundWorker2_DoWork);
+            this.backgroundWorker2.WorkerSupportsCancellation = true;
+            this.backgroundWorker2.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.backgroundWorker2_RunWorkerCompleted);
             // 
             // backgroundWorker3
             // 
             this.backgroundWorker3.DoWork += new System.ComponentModel.DoWorkEventHandler(this.backgroundWorker3_DoWork);
+            this.backgroundWorker3.WorkerSupportsCancellation = true;
+            this.backgroundWorker3.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.backgroundWorker3_RunWorkerCompleted);
             // 
             // groupBox9
             // 
