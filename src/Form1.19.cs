@@ -11,6 +11,10 @@ namespace FlowText1010p
 	{
 		void Form1_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
 		{
+			// Mono's Application.Exit, called at the end, raises FormClosing on this form again
+			// with no guard against re-entry (.NET has one): that call has nothing left to save.
+			if (e.CloseReason == CloseReason.ApplicationExitCall)
+				return;
 			// Pending window messages are processed before the settings are read, so the controls
 			// hold their latest values when they are saved.
 			Application.DoEvents();

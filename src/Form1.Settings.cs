@@ -214,9 +214,13 @@ namespace FlowText1010p
                 Top = int.Parse(ReadSetting("Form1_Top", "Form_Top", Top.ToString(), updir));
                 timer1.Enabled = true;
                 // Closing the Function panel sizes the window to 644 x 400 and, unless the port
-                // is "NONE", opens it with the settings above.
-                groupBox6.Visible = true;
-                button17_Click(this, EventArgs.Empty);
+                // is "NONE", opens it with the settings above. The panel reads as shown only
+                // once the window is, so this waits until then.
+                BeginInvoke(new MethodInvoker(delegate
+                {
+                    groupBox6.Visible = true;
+                    button17_Click(this, EventArgs.Empty);
+                }));
             }
             catch (Exception ex)
             {
