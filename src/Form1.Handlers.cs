@@ -24,24 +24,7 @@ namespace FlowText1010p
                     textBox2.Text = Text.ToUpper();
                 }
                 fa = double.Parse(textBox1.Text);
-                if (!(textBox40.Text == "NONE"))
-                {
-                    if (textBox45.Text == "Dtr")
-                    {
-                        serialPort1.DtrEnable = true;
-                    }
-                    if (textBox45.Text == "Rts")
-                    {
-                        serialPort1.RtsEnable = true;
-                    }
-                    if (textBox45.Text == "Dtr+Rts")
-                    {
-                        serialPort1.DtrEnable = true;
-                        serialPort1.RtsEnable = true;
-                    }
-                    serialPort1.ReadTimeout = 500;
-                    serialPort1.WriteTimeout = 500;
-                }
+                KeyTransmitter();
                 TX_Text = textBox2.Text;
                 TX_Kaisu = TX_Text.Length.ToString();
                 TX_K = int.Parse(TX_Kaisu);
@@ -62,6 +45,32 @@ namespace FlowText1010p
                 button1.BackColor = SystemColors.Control;
                 backgroundWorker1.Dispose();
                 MessageBox.Show(Ex.Message, "button1    90_A    TX       Error !!");
+            }
+        }
+
+        /// <summary>
+        /// Keys the transmitter as button19_Click does: DTR, RTS or both, as textBox45 says,
+        /// unless the port is "NONE".
+        /// </summary>
+        private void KeyTransmitter()
+        {
+            if (!(textBox40.Text == "NONE"))
+            {
+                if (textBox45.Text == "Dtr")
+                {
+                    serialPort1.DtrEnable = true;
+                }
+                if (textBox45.Text == "Rts")
+                {
+                    serialPort1.RtsEnable = true;
+                }
+                if (textBox45.Text == "Dtr+Rts")
+                {
+                    serialPort1.DtrEnable = true;
+                    serialPort1.RtsEnable = true;
+                }
+                serialPort1.ReadTimeout = 500;
+                serialPort1.WriteTimeout = 500;
             }
         }
 

@@ -117,7 +117,8 @@ namespace FlowText1010p
                 Combo9_3 = ReadSetting("MyQTH_3", "comboBox9_3", "", updir);
                 Combo9_4 = ReadSetting("MyQTH_4", "comboBox9_4", "", updir);
                 comboBox9.Items.AddRange(new string[] { Combo9_0, Combo9_1, Combo9_2, Combo9_3, Combo9_4 });
-                comboBox9.SelectedIndex = int.Parse(ReadSetting("MyQTH_p", "comboBox9_p", "0", updir));
+                Combo9_p = ReadSetting("MyQTH_p", "comboBox9_p", "0", updir);
+                comboBox9.SelectedIndex = int.Parse(Combo9_p);
                 textBox1.Text = ReadSetting("TX_Frequency", "textBox1", textBox1.Text, updir);
                 trackBar1.Value = int.Parse(textBox1.Text);
                 textBox37.Text = ReadSetting("Min_Lev90_A", "textBox37", textBox37.Text, updir);
@@ -176,7 +177,8 @@ namespace FlowText1010p
                 Combo5_8 = ReadSetting("FreeText_1_8", "comboBox5_8", "", updir);
                 Combo5_9 = ReadSetting("FreeText_1_9", "comboBox5_9", "", updir);
                 comboBox5.Items.AddRange(new string[] { Combo5_0, Combo5_1, Combo5_2, Combo5_3, Combo5_4, Combo5_5, Combo5_6, Combo5_7, Combo5_8, Combo5_9 });
-                comboBox5.SelectedIndex = int.Parse(ReadSetting("FreeText_1_p", "comboBox5_p", "-1", updir));
+                Combo5_p = ReadSetting("FreeText_1_p", "comboBox5_p", "-1", updir);
+                comboBox5.SelectedIndex = int.Parse(Combo5_p);
                 Combo6_0 = ReadSetting("FreeText_2_0", "comboBox6_0", "", updir);
                 Combo6_1 = ReadSetting("FreeText_2_1", "comboBox6_1", "", updir);
                 Combo6_2 = ReadSetting("FreeText_2_2", "comboBox6_2", "", updir);
@@ -188,7 +190,8 @@ namespace FlowText1010p
                 Combo6_8 = ReadSetting("FreeText_2_8", "comboBox6_8", "", updir);
                 Combo6_9 = ReadSetting("FreeText_2_9", "comboBox6_9", "", updir);
                 comboBox6.Items.AddRange(new string[] { Combo6_0, Combo6_1, Combo6_2, Combo6_3, Combo6_4, Combo6_5, Combo6_6, Combo6_7, Combo6_8, Combo6_9 });
-                comboBox6.SelectedIndex = int.Parse(ReadSetting("FreeText_2_p", "comboBox6_p", "-1", updir));
+                Combo6_p = ReadSetting("FreeText_2_p", "comboBox6_p", "-1", updir);
+                comboBox6.SelectedIndex = int.Parse(Combo6_p);
                 Combo7_0 = ReadSetting("FreeText_3_0", "comboBox7_0", comboBox7.Text, updir);
                 Combo7_1 = ReadSetting("FreeText_3_1", "comboBox7_1", "", updir);
                 Combo7_2 = ReadSetting("FreeText_3_2", "comboBox7_2", "", updir);
@@ -200,7 +203,8 @@ namespace FlowText1010p
                 Combo7_8 = ReadSetting("FreeText_3_8", "comboBox7_8", "", updir);
                 Combo7_9 = ReadSetting("FreeText_3_9", "comboBox7_9", "", updir);
                 comboBox7.Items.AddRange(new string[] { Combo7_0, Combo7_1, Combo7_2, Combo7_3, Combo7_4, Combo7_5, Combo7_6, Combo7_7, Combo7_8, Combo7_9 });
-                comboBox7.SelectedIndex = int.Parse(ReadSetting("FreeText_3_p", "comboBox7_p", "-1", updir));
+                Combo7_p = ReadSetting("FreeText_3_p", "comboBox7_p", "-1", updir);
+                comboBox7.SelectedIndex = int.Parse(Combo7_p);
 
                 // The row times in milliseconds and the settle waves' seconds.
                 FontS_90A = int.Parse(textBox10.Text);

@@ -69,24 +69,7 @@ namespace FlowText1010p
             try
             {
                 fa = double.Parse(textBox1.Text);
-                if (!(textBox40.Text == "NONE"))
-                {
-                    if (textBox45.Text == "Dtr")
-                    {
-                        serialPort1.DtrEnable = true;
-                    }
-                    if (textBox45.Text == "Rts")
-                    {
-                        serialPort1.RtsEnable = true;
-                    }
-                    if (textBox45.Text == "Dtr+Rts")
-                    {
-                        serialPort1.DtrEnable = true;
-                        serialPort1.RtsEnable = true;
-                    }
-                    serialPort1.ReadTimeout = 500;
-                    serialPort1.WriteTimeout = 500;
-                }
+                KeyTransmitter();
 
                 // A character without a glyph leaves its cell blank. ST[r] counts the dots of
                 // row r over all fourteen cells.

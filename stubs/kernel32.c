@@ -101,14 +101,21 @@ unsigned int WritePrivateProfileString(const char *section, const char *key, con
 {
     char *text = read_all(path);
     char *old, *line_end, *section_end;
+    int found = find_key(text, section, key, &old, &line_end, &section_end);
     FILE *f = fopen(path, "wb");
     if (!f) {
         free(text);
         return 0;
     }
-    if (!value)
-        value = "";
-    if (find_key(text, section, key, &old, &line_end, &section_end)) {
+    if (!value && found) {
+        /* A NULL value deletes the key's line. */
+        while (old > text && old[-1] != '\n')
+            old--;
+        fwrite(text, 1, old - text, f);
+        fputs(*line_end ? line_end + 1 : line_end, f);
+    } else if (!value) {
+        fputs(text, f);
+    } else if (found) {
         /* Replaces the value, keeping the rest of the file as it was. */
         fwrite(text, 1, old - text, f);
         fputs(value, f);

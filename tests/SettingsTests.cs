@@ -39,6 +39,13 @@ namespace FlowText1010p.Tests
             Assert.Contains("[TX1_CH]\ncheckBox2=True\n", ini);
             Assert.Contains("[Form1_Left]\nForm_Left=50\n", ini);
             Assert.Contains("[Form1_Top]\nForm_Top=60\n", ini);
+
+            using (form = Harness.Start(keepIni: true))
+            {
+                Assert.Equal("JA1ZZZ", form.Get<TextBox>("textBox13").Text);
+                Assert.Equal("CQ_TEST", form.Get<ComboBox>("comboBox5").Text);
+                Assert.Empty(Harness.Messages);
+            }
         }
 
         [Fact]
