@@ -1058,7 +1058,8 @@ namespace FlowText1010p
 
         /// <summary>
         /// Level of each row and the number of tones it is split over (Lev / ST per tone). A row
-        /// of n dots takes Lev = M_Lev - SLev_n, set in Form1_Load.
+        /// of n dots takes Lev = M_Lev - SLev_n (set in Form1_Load); Wide14's are set where its
+        /// dots are drawn.
         /// </summary>
         double Lev90A_1, Lev90A_2, Lev90A_3, Lev90A_4, Lev90A_5, Lev90A_6, Lev90A_7, Lev160A_1,
             Lev160A_2, Lev160A_3, Lev160A_4, Lev160A_5, Lev160A_6, Lev160A_7, LevW14_2, LevW14_3,
