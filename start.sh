@@ -8,13 +8,13 @@ cd "$root"
 dotnet build -nologo -v q
 export FONTCONFIG_FILE=$root/stubs/fonts.conf
 source stubs/sound.sh "${1:-}"
-source stubs/radio.sh ""
+source stubs/radio.sh
 xvfb=
 if [ -z "${DISPLAY:-}" ]; then
     Xvfb :99 -screen 0 1400x900x24 & xvfb=$!
     export DISPLAY=:99
     sleep 1
 fi
-trap 'sound_stop; source "$root/stubs/radio.sh" stop >/dev/null 2>&1; [ -z "$xvfb" ] || kill $xvfb' EXIT
+trap 'sound_stop; radio_stop; [ -z "$xvfb" ] || kill $xvfb' EXIT
 cd bin/Debug/net48
 mono FlowText-1010p.exe

@@ -6,8 +6,8 @@ cd "$(dirname "$0")/.."
 dotnet build tests -nologo -v q
 export FONTCONFIG_FILE=$PWD/stubs/fonts.conf
 source stubs/sound.sh ""
-source stubs/radio.sh ""
-trap 'sound_stop; source stubs/radio.sh stop >/dev/null 2>&1' EXIT
+source stubs/radio.sh
+trap 'sound_stop; radio_stop' EXIT
 runner=${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe
 results=tests/bin/results.xml
 rm -f "$results"
