@@ -106,6 +106,7 @@ namespace FlowText1010p
             // 
             // groupBox11
             // 
+            this.groupBox11.Controls.Add(this.button18);
             this.groupBox11.Controls.Add(this.numericUpDown2);
             this.groupBox11.Controls.Add(this.numericUpDown1);
             this.groupBox11.Controls.Add(this.button14);
@@ -116,6 +117,16 @@ namespace FlowText1010p
             this.groupBox11.TabIndex = 59;
             this.groupBox11.TabStop = false;
             this.groupBox11.Text = "Mode";
+            // 
+            // button18
+            // 
+            this.button18.Location = new System.Drawing.Point(190, 64);
+            this.button18.Name = "button18";
+            this.button18.Size = new System.Drawing.Size(75, 23);
+            this.button18.TabIndex = 57;
+            this.button18.Text = "PTT Test";
+            this.button18.UseVisualStyleBackColor = true;
+            this.button18.Click += new System.EventHandler(this.button18_Click);
             // 
             // numericUpDown2
             // 

@@ -107,10 +107,13 @@ namespace FlowText1010p
         }
 
         // The mode ("90_A", "160_A" or "Wide14") goes into textBox3, which the TX, Stop, Tuning
-        // and Level handlers read.
+        // and Level handlers read; only that mode's TX button is shown.
         private void comboBox3_SelectedIndexChanged(object sender, EventArgs e)
         {
             textBox3.Text = comboBox3.SelectedItem.ToString();
+            button1.Visible = textBox3.Text == "90_A";
+            button19.Visible = textBox3.Text == "160_A";
+            button16.Visible = textBox3.Text == "Wide14";
         }
 
         // The selected position of each list, "0" to "9", tells button9, 10, 15 and 13 where the

@@ -1417,7 +1417,6 @@ namespace FlowText1010p
             // 
             // groupBox6
             // 
-            this.groupBox6.Controls.Add(this.button18);
             this.groupBox6.Controls.Add(this.label43);
             this.groupBox6.Controls.Add(this.comboBox1);
             this.groupBox6.Controls.Add(this.label41);
@@ -1467,16 +1466,6 @@ namespace FlowText1010p
             this.comboBox15.TabIndex = 53;
             this.comboBox15.Text = "Dtr+Rts";
             this.comboBox15.SelectedIndexChanged += new System.EventHandler(this.comboBox15_SelectedIndexChanged);
-            // 
-            // button18
-            // 
-            this.button18.Location = new System.Drawing.Point(120, 33);
-            this.button18.Name = "button18";
-            this.button18.Size = new System.Drawing.Size(75, 25);
-            this.button18.TabIndex = 57;
-            this.button18.Text = "PTT Test";
-            this.button18.UseVisualStyleBackColor = true;
-            this.button18.Click += new System.EventHandler(this.button18_Click);
             // 
             // timer4
             // 

@@ -29,6 +29,12 @@ namespace FlowText1010p.Tests
         {
             using (var form = Harness.Start())
             {
+                string[] buttons = { "button1", "button19", "button16" };
+                for (int mode = 0; mode < 3; mode++)
+                {
+                    form.Get<ComboBox>("comboBox3").SelectedIndex = mode;
+                    Assert.Equal(buttons[mode], buttons.Single(b => form.Get<Button>(b).Visible));
+                }
                 form.Get<ComboBox>("comboBox3").SelectedIndex = 1;
                 Assert.Equal("160_A", form.Get<TextBox>("textBox3").Text);
                 form.Get<TrackBar>("trackBar1").Value = 2200;

@@ -126,10 +126,11 @@ namespace FlowText1010p.Tests
         }
 
         /// <summary>Checks a 16-bit mono 44100 Hz WAV and gives back its samples.</summary>
-        public static int[] Wav(Stream stream)
+        public static int[] Wav(MemoryStream played)
         {
+            // A copy: the player may be reading the same stream at this moment.
+            var stream = new MemoryStream(played.ToArray());
             var reader = new BinaryReader(stream);
-            stream.Position = 0;
             Assert.Equal("RIFF", new string(reader.ReadChars(4)));
             Assert.Equal(stream.Length - 8, reader.ReadUInt32());
             Assert.Equal("WAVEfmt ", new string(reader.ReadChars(8)));
@@ -145,7 +146,6 @@ namespace FlowText1010p.Tests
             Assert.Equal(stream.Length - 44, samples.Length * 2);
             for (int i = 0; i < samples.Length; i++)
                 samples[i] = reader.ReadInt16();
-            stream.Position = 0;
             return samples;
         }
     }

@@ -45,7 +45,7 @@ namespace FlowText1010p.Tests
                 var reader = new Thread(() => { Thread.Sleep(1000); during = Harness.Lines(); });
                 reader.Start();
                 var clock = Stopwatch.StartNew();
-                form.Raise("button18_Click");
+                form.Get<Button>("button18").PerformClick();
                 reader.Join();
                 Assert.InRange(clock.ElapsedMilliseconds, 2000, 3000);
                 Assert.Equal(new[] { "DTR=1 RTS=0", "DTR=1 RTS=1" }, during);
