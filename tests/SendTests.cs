@@ -70,15 +70,14 @@ namespace FlowText1010p.Tests
         }
 
         [Fact]
-        public void WrongModeDrawsTheDotsWhoseTonesTheRowBuilderSums()
+        public void A90ADrawsTheDotsWhoseTonesTheRowBuilderSums()
         {
             using (var form = Harness.Start())
             {
-                form.Get<ComboBox>("comboBox3").SelectedIndex = 1;
+                form.Set("FontS_90A", 5000);
                 form.Get<TextBox>("textBox2").Text = "A";
                 form.Raise("button1_Click");
-                Assert.True(form.Get<Button>("button1").Enabled);
-                System.Threading.Thread.Sleep(1000);
+                Harness.Pump(() => form.Get<double>("ST_90A_7") != 0);
 
                 var row1 = Enumerable.Range(6, 12).Select(c => "1_" + c);
                 var row4 = new[] { "4_0", "4_1", "4_10", "4_11" };
@@ -93,6 +92,7 @@ namespace FlowText1010p.Tests
                 Assert.InRange(Harness.Tone(samples, 2 * (1500 + 5 * 17)), dot * 0.98, dot * 1.02);
                 Assert.InRange(Harness.Tone(samples, 2 * 1500), 0, dot * 0.02);
 
+                form.Raise("button2_Click");
                 Harness.Pump(() => !form.Get<BackgroundWorker>("backgroundWorker1").IsBusy);
                 Assert.Empty(form.Dots());
             }
