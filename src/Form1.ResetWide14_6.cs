@@ -18,7 +18,7 @@ namespace FlowText1010p
             // 88200 samples. In an unchecked context a product above uint.MaxValue wraps silently
             // to a smaller length and does not throw. A dur of 0 gives an empty array, and the
             // loop body never runs.
-            UInt32 szWind = (UInt32)(dur * fs);
+            UInt32 szWind = dur * fs;
 
             // All 138 component frequencies are reset to zero on every call. They have to be set
             // before the loop, because the sum reads every one of them for each sample.

@@ -316,7 +316,7 @@ namespace FlowText1010p
                 // Int32 range. The peak of the sum can reach 138 times the largest single term, so
                 // full and the wave amplitude set how close it comes to that limit. A NaN sum also
                 // makes the conversion throw.
-                tmpfile[k] = (Int32)(Convert.ToInt32(tmp));
+                tmpfile[k] = Convert.ToInt32(tmp);
             }
             // The caller receives a new array on every call, and this method keeps no reference to
             // it.

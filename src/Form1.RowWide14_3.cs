@@ -29,7 +29,7 @@ namespace FlowText1010p
             if (ch_3_0.Checked == true)
             {
                 // Component 0 has no offset and sits exactly at the base pitch fa.
-                F3_0 = (double)fa;
+                F3_0 = fa;
             }
 
             if (ch_3_1.Checked == true)
@@ -37,689 +37,689 @@ namespace FlowText1010p
                 // The 5 Hz steps from here on are fixed constants and do not scale with fa.
                 // Changing the step means editing every branch and keeping the k * 5 pattern
                 // intact.
-                F3_1 = (double)fa + 5.00;
+                F3_1 = fa + 5.00;
             }
 
             if (ch_3_2.Checked == true)
             {
-                F3_2 = (double)fa + 10.00;
+                F3_2 = fa + 10.00;
             }
 
             if (ch_3_3.Checked == true)
             {
-                F3_3 = (double)fa + 15.00;
+                F3_3 = fa + 15.00;
             }
 
             if (ch_3_4.Checked == true)
             {
-                F3_4 = (double)fa + 20.00;
+                F3_4 = fa + 20.00;
             }
 
             if (ch_3_5.Checked == true)
             {
-                F3_5 = (double)fa + 25.00;
+                F3_5 = fa + 25.00;
             }
 
             if (ch_3_6.Checked == true)
             {
-                F3_6 = (double)fa + 30.00;
+                F3_6 = fa + 30.00;
             }
 
             if (ch_3_7.Checked == true)
             {
-                F3_7 = (double)fa + 35.00;
+                F3_7 = fa + 35.00;
             }
 
             if (ch_3_8.Checked == true)
             {
-                F3_8 = (double)fa + 40.00;
+                F3_8 = fa + 40.00;
             }
 
             if (ch_3_9.Checked == true)
             {
-                F3_9 = (double)fa + 45.00;
+                F3_9 = fa + 45.00;
             }
 
             if (ch_3_10.Checked == true)
             {
-                F3_10 = (double)fa + 50.00;
+                F3_10 = fa + 50.00;
             }
 
             if (ch_3_11.Checked == true)
             {
-                F3_11 = (double)fa + 55.00;
+                F3_11 = fa + 55.00;
             }
 
             if (ch_3_12.Checked == true)
             {
-                F3_12 = (double)fa + 60.00;
+                F3_12 = fa + 60.00;
             }
 
             if (ch_3_13.Checked == true)
             {
-                F3_13 = (double)fa + 65.00;
+                F3_13 = fa + 65.00;
             }
 
             if (ch_3_14.Checked == true)
             {
-                F3_14 = (double)fa + 70.00;
+                F3_14 = fa + 70.00;
             }
 
             if (ch_3_15.Checked == true)
             {
-                F3_15 = (double)fa + 75.00;
+                F3_15 = fa + 75.00;
             }
 
             if (ch_3_16.Checked == true)
             {
-                F3_16 = (double)fa + 80.00;
+                F3_16 = fa + 80.00;
             }
 
             if (ch_3_17.Checked == true)
             {
-                F3_17 = (double)fa + 85.00;
+                F3_17 = fa + 85.00;
             }
 
             if (ch_3_18.Checked == true)
             {
-                F3_18 = (double)fa + 90.00;
+                F3_18 = fa + 90.00;
             }
 
             if (ch_3_19.Checked == true)
             {
-                F3_19 = (double)fa + 95.00;
+                F3_19 = fa + 95.00;
             }
 
             if (ch_3_20.Checked == true)
             {
-                F3_20 = (double)fa + 100.00;
+                F3_20 = fa + 100.00;
             }
 
             if (ch_3_21.Checked == true)
             {
-                F3_21 = (double)fa + 105.00;
+                F3_21 = fa + 105.00;
             }
 
             if (ch_3_22.Checked == true)
             {
-                F3_22 = (double)fa + 110.00;
+                F3_22 = fa + 110.00;
             }
 
             if (ch_3_23.Checked == true)
             {
-                F3_23 = (double)fa + 115.00;
+                F3_23 = fa + 115.00;
             }
 
             if (ch_3_24.Checked == true)
             {
-                F3_24 = (double)fa + 120.00;
+                F3_24 = fa + 120.00;
             }
 
             if (ch_3_25.Checked == true)
             {
-                F3_25 = (double)fa + 125.00;
+                F3_25 = fa + 125.00;
             }
 
             if (ch_3_26.Checked == true)
             {
-                F3_26 = (double)fa + 130.00;
+                F3_26 = fa + 130.00;
             }
 
             if (ch_3_27.Checked == true)
             {
-                F3_27 = (double)fa + 135.00;
+                F3_27 = fa + 135.00;
             }
 
             if (ch_3_28.Checked == true)
             {
-                F3_28 = (double)fa + 140.00;
+                F3_28 = fa + 140.00;
             }
 
             if (ch_3_29.Checked == true)
             {
-                F3_29 = (double)fa + 145.00;
+                F3_29 = fa + 145.00;
             }
 
             if (ch_3_30.Checked == true)
             {
-                F3_30 = (double)fa + 150.00;
+                F3_30 = fa + 150.00;
             }
 
             if (ch_3_31.Checked == true)
             {
-                F3_31 = (double)fa + 155.00;
+                F3_31 = fa + 155.00;
             }
 
             if (ch_3_32.Checked == true)
             {
-                F3_32 = (double)fa + 160.00;
+                F3_32 = fa + 160.00;
             }
 
             if (ch_3_33.Checked == true)
             {
-                F3_33 = (double)fa + 165.00;
+                F3_33 = fa + 165.00;
             }
 
             if (ch_3_34.Checked == true)
             {
-                F3_34 = (double)fa + 170.00;
+                F3_34 = fa + 170.00;
             }
 
             if (ch_3_35.Checked == true)
             {
-                F3_35 = (double)fa + 175.00;
+                F3_35 = fa + 175.00;
             }
 
             if (ch_3_36.Checked == true)
             {
-                F3_36 = (double)fa + 180.00;
+                F3_36 = fa + 180.00;
             }
 
             if (ch_3_37.Checked == true)
             {
-                F3_37 = (double)fa + 185.00;
+                F3_37 = fa + 185.00;
             }
 
             if (ch_3_38.Checked == true)
             {
-                F3_38 = (double)fa + 190.00;
+                F3_38 = fa + 190.00;
             }
 
             if (ch_3_39.Checked == true)
             {
-                F3_39 = (double)fa + 195.00;
+                F3_39 = fa + 195.00;
             }
 
             if (ch_3_40.Checked == true)
             {
-                F3_40 = (double)fa + 200.00;
+                F3_40 = fa + 200.00;
             }
 
             if (ch_3_41.Checked == true)
             {
-                F3_41 = (double)fa + 205.00;
+                F3_41 = fa + 205.00;
             }
 
             if (ch_3_42.Checked == true)
             {
-                F3_42 = (double)fa + 210.00;
+                F3_42 = fa + 210.00;
             }
 
             if (ch_3_43.Checked == true)
             {
-                F3_43 = (double)fa + 215.00;
+                F3_43 = fa + 215.00;
             }
 
             if (ch_3_44.Checked == true)
             {
-                F3_44 = (double)fa + 220.00;
+                F3_44 = fa + 220.00;
             }
 
             if (ch_3_45.Checked == true)
             {
-                F3_45 = (double)fa + 225.00;
+                F3_45 = fa + 225.00;
             }
 
             if (ch_3_46.Checked == true)
             {
-                F3_46 = (double)fa + 230.00;
+                F3_46 = fa + 230.00;
             }
 
             if (ch_3_47.Checked == true)
             {
-                F3_47 = (double)fa + 235.00;
+                F3_47 = fa + 235.00;
             }
 
             if (ch_3_48.Checked == true)
             {
-                F3_48 = (double)fa + 240.00;
+                F3_48 = fa + 240.00;
             }
 
             if (ch_3_49.Checked == true)
             {
-                F3_49 = (double)fa + 245.00;
+                F3_49 = fa + 245.00;
             }
 
             if (ch_3_50.Checked == true)
             {
-                F3_50 = (double)fa + 250.00;
+                F3_50 = fa + 250.00;
             }
 
             if (ch_3_51.Checked == true)
             {
-                F3_51 = (double)fa + 255.00;
+                F3_51 = fa + 255.00;
             }
 
             if (ch_3_52.Checked == true)
             {
-                F3_52 = (double)fa + 260.00;
+                F3_52 = fa + 260.00;
             }
 
             if (ch_3_53.Checked == true)
             {
-                F3_53 = (double)fa + 265.00;
+                F3_53 = fa + 265.00;
             }
 
             if (ch_3_54.Checked == true)
             {
-                F3_54 = (double)fa + 270.00;
+                F3_54 = fa + 270.00;
             }
 
             if (ch_3_55.Checked == true)
             {
-                F3_55 = (double)fa + 275.00;
+                F3_55 = fa + 275.00;
             }
 
             if (ch_3_56.Checked == true)
             {
-                F3_56 = (double)fa + 280.00;
+                F3_56 = fa + 280.00;
             }
 
             if (ch_3_57.Checked == true)
             {
-                F3_57 = (double)fa + 285.00;
+                F3_57 = fa + 285.00;
             }
 
             if (ch_3_58.Checked == true)
             {
-                F3_58 = (double)fa + 290.00;
+                F3_58 = fa + 290.00;
             }
 
             if (ch_3_59.Checked == true)
             {
-                F3_59 = (double)fa + 295.00;
+                F3_59 = fa + 295.00;
             }
 
             if (ch_3_60.Checked == true)
             {
-                F3_60 = (double)fa + 300.00;
+                F3_60 = fa + 300.00;
             }
 
             if (ch_3_61.Checked == true)
             {
-                F3_61 = (double)fa + 305.00;
+                F3_61 = fa + 305.00;
             }
 
             if (ch_3_62.Checked == true)
             {
-                F3_62 = (double)fa + 310.00;
+                F3_62 = fa + 310.00;
             }
 
             if (ch_3_63.Checked == true)
             {
-                F3_63 = (double)fa + 315.00;
+                F3_63 = fa + 315.00;
             }
 
             if (ch_3_64.Checked == true)
             {
-                F3_64 = (double)fa + 320.00;
+                F3_64 = fa + 320.00;
             }
 
             if (ch_3_65.Checked == true)
             {
-                F3_65 = (double)fa + 325.00;
+                F3_65 = fa + 325.00;
             }
 
             if (ch_3_66.Checked == true)
             {
-                F3_66 = (double)fa + 330.00;
+                F3_66 = fa + 330.00;
             }
 
             if (ch_3_67.Checked == true)
             {
-                F3_67 = (double)fa + 335.00;
+                F3_67 = fa + 335.00;
             }
 
             if (ch_3_68.Checked == true)
             {
-                F3_68 = (double)fa + 340.00;
+                F3_68 = fa + 340.00;
             }
 
             if (ch_3_69.Checked == true)
             {
-                F3_69 = (double)fa + 345.00;
+                F3_69 = fa + 345.00;
             }
 
             if (ch_3_70.Checked == true)
             {
-                F3_70 = (double)fa + 350.00;
+                F3_70 = fa + 350.00;
             }
 
             if (ch_3_71.Checked == true)
             {
-                F3_71 = (double)fa + 355.00;
+                F3_71 = fa + 355.00;
             }
 
             if (ch_3_72.Checked == true)
             {
-                F3_72 = (double)fa + 360.00;
+                F3_72 = fa + 360.00;
             }
 
             if (ch_3_73.Checked == true)
             {
-                F3_73 = (double)fa + 365.00;
+                F3_73 = fa + 365.00;
             }
 
             if (ch_3_74.Checked == true)
             {
-                F3_74 = (double)fa + 370.00;
+                F3_74 = fa + 370.00;
             }
 
             if (ch_3_75.Checked == true)
             {
-                F3_75 = (double)fa + 375.00;
+                F3_75 = fa + 375.00;
             }
 
             if (ch_3_76.Checked == true)
             {
-                F3_76 = (double)fa + 380.00;
+                F3_76 = fa + 380.00;
             }
 
             if (ch_3_77.Checked == true)
             {
-                F3_77 = (double)fa + 385.00;
+                F3_77 = fa + 385.00;
             }
 
             if (ch_3_78.Checked == true)
             {
-                F3_78 = (double)fa + 390.00;
+                F3_78 = fa + 390.00;
             }
 
             if (ch_3_79.Checked == true)
             {
-                F3_79 = (double)fa + 395.00;
+                F3_79 = fa + 395.00;
             }
 
             if (ch_3_80.Checked == true)
             {
-                F3_80 = (double)fa + 400.00;
+                F3_80 = fa + 400.00;
             }
 
             if (ch_3_81.Checked == true)
             {
-                F3_81 = (double)fa + 405.00;
+                F3_81 = fa + 405.00;
             }
 
             if (ch_3_82.Checked == true)
             {
-                F3_82 = (double)fa + 410.00;
+                F3_82 = fa + 410.00;
             }
 
             if (ch_3_83.Checked == true)
             {
-                F3_83 = (double)fa + 415.00;
+                F3_83 = fa + 415.00;
             }
 
             if (ch_3_84.Checked == true)
             {
-                F3_84 = (double)fa + 420.00;
+                F3_84 = fa + 420.00;
             }
 
             if (ch_3_85.Checked == true)
             {
-                F3_85 = (double)fa + 425.00;
+                F3_85 = fa + 425.00;
             }
 
             if (ch_3_86.Checked == true)
             {
-                F3_86 = (double)fa + 430.00;
+                F3_86 = fa + 430.00;
             }
 
             if (ch_3_87.Checked == true)
             {
-                F3_87 = (double)fa + 435.00;
+                F3_87 = fa + 435.00;
             }
 
             if (ch_3_88.Checked == true)
             {
-                F3_88 = (double)fa + 440.00;
+                F3_88 = fa + 440.00;
             }
 
             if (ch_3_89.Checked == true)
             {
-                F3_89 = (double)fa + 445.00;
+                F3_89 = fa + 445.00;
             }
 
             if (ch_3_90.Checked == true)
             {
-                F3_90 = (double)fa + 450.00;
+                F3_90 = fa + 450.00;
             }
 
             if (ch_3_91.Checked == true)
             {
-                F3_91 = (double)fa + 455.00;
+                F3_91 = fa + 455.00;
             }
 
             if (ch_3_92.Checked == true)
             {
-                F3_92 = (double)fa + 460.00;
+                F3_92 = fa + 460.00;
             }
 
             if (ch_3_93.Checked == true)
             {
-                F3_93 = (double)fa + 465.00;
+                F3_93 = fa + 465.00;
             }
 
             if (ch_3_94.Checked == true)
             {
-                F3_94 = (double)fa + 470.00;
+                F3_94 = fa + 470.00;
             }
 
             if (ch_3_95.Checked == true)
             {
-                F3_95 = (double)fa + 475.00;
+                F3_95 = fa + 475.00;
             }
 
             if (ch_3_96.Checked == true)
             {
-                F3_96 = (double)fa + 480.00;
+                F3_96 = fa + 480.00;
             }
 
             if (ch_3_97.Checked == true)
             {
-                F3_97 = (double)fa + 485.00;
+                F3_97 = fa + 485.00;
             }
 
             if (ch_3_98.Checked == true)
             {
-                F3_98 = (double)fa + 490.00;
+                F3_98 = fa + 490.00;
             }
 
             if (ch_3_99.Checked == true)
             {
-                F3_99 = (double)fa + 495.00;
+                F3_99 = fa + 495.00;
             }
 
             if (ch_3_100.Checked == true)
             {
-                F3_100 = (double)fa + 500.00;
+                F3_100 = fa + 500.00;
             }
 
             if (ch_3_101.Checked == true)
             {
-                F3_101 = (double)fa + 505.00;
+                F3_101 = fa + 505.00;
             }
 
             if (ch_3_102.Checked == true)
             {
-                F3_102 = (double)fa + 510.00;
+                F3_102 = fa + 510.00;
             }
 
             if (ch_3_103.Checked == true)
             {
-                F3_103 = (double)fa + 515.00;
+                F3_103 = fa + 515.00;
             }
 
             if (ch_3_104.Checked == true)
             {
-                F3_104 = (double)fa + 520.00;
+                F3_104 = fa + 520.00;
             }
 
             if (ch_3_105.Checked == true)
             {
-                F3_105 = (double)fa + 525.00;
+                F3_105 = fa + 525.00;
             }
 
             if (ch_3_106.Checked == true)
             {
-                F3_106 = (double)fa + 530.00;
+                F3_106 = fa + 530.00;
             }
 
             if (ch_3_107.Checked == true)
             {
-                F3_107 = (double)fa + 535.00;
+                F3_107 = fa + 535.00;
             }
 
             if (ch_3_108.Checked == true)
             {
-                F3_108 = (double)fa + 540.00;
+                F3_108 = fa + 540.00;
             }
 
             if (ch_3_109.Checked == true)
             {
-                F3_109 = (double)fa + 545.00;
+                F3_109 = fa + 545.00;
             }
 
             if (ch_3_110.Checked == true)
             {
-                F3_110 = (double)fa + 550.00;
+                F3_110 = fa + 550.00;
             }
 
             if (ch_3_111.Checked == true)
             {
-                F3_111 = (double)fa + 555.00;
+                F3_111 = fa + 555.00;
             }
 
             if (ch_3_112.Checked == true)
             {
-                F3_112 = (double)fa + 560.00;
+                F3_112 = fa + 560.00;
             }
 
             if (ch_3_113.Checked == true)
             {
-                F3_113 = (double)fa + 565.00;
+                F3_113 = fa + 565.00;
             }
 
             if (ch_3_114.Checked == true)
             {
-                F3_114 = (double)fa + 570.00;
+                F3_114 = fa + 570.00;
             }
 
             if (ch_3_115.Checked == true)
             {
-                F3_115 = (double)fa + 575.00;
+                F3_115 = fa + 575.00;
             }
 
             if (ch_3_116.Checked == true)
             {
-                F3_116 = (double)fa + 580.00;
+                F3_116 = fa + 580.00;
             }
 
             if (ch_3_117.Checked == true)
             {
-                F3_117 = (double)fa + 585.00;
+                F3_117 = fa + 585.00;
             }
 
             if (ch_3_118.Checked == true)
             {
-                F3_118 = (double)fa + 590.00;
+                F3_118 = fa + 590.00;
             }
 
             if (ch_3_119.Checked == true)
             {
-                F3_119 = (double)fa + 595.00;
+                F3_119 = fa + 595.00;
             }
 
             if (ch_3_120.Checked == true)
             {
-                F3_120 = (double)fa + 600.00;
+                F3_120 = fa + 600.00;
             }
 
             if (ch_3_121.Checked == true)
             {
-                F3_121 = (double)fa + 605.00;
+                F3_121 = fa + 605.00;
             }
 
             if (ch_3_122.Checked == true)
             {
-                F3_122 = (double)fa + 610.00;
+                F3_122 = fa + 610.00;
             }
 
             if (ch_3_123.Checked == true)
             {
-                F3_123 = (double)fa + 615.00;
+                F3_123 = fa + 615.00;
             }
 
             if (ch_3_124.Checked == true)
             {
-                F3_124 = (double)fa + 620.00;
+                F3_124 = fa + 620.00;
             }
 
             if (ch_3_125.Checked == true)
             {
-                F3_125 = (double)fa + 625.00;
+                F3_125 = fa + 625.00;
             }
 
             if (ch_3_126.Checked == true)
             {
-                F3_126 = (double)fa + 630.00;
+                F3_126 = fa + 630.00;
             }
 
             if (ch_3_127.Checked == true)
             {
-                F3_127 = (double)fa + 635.00;
+                F3_127 = fa + 635.00;
             }
 
             if (ch_3_128.Checked == true)
             {
-                F3_128 = (double)fa + 640.00;
+                F3_128 = fa + 640.00;
             }
 
             if (ch_3_129.Checked == true)
             {
-                F3_129 = (double)fa + 645.00;
+                F3_129 = fa + 645.00;
             }
 
             if (ch_3_130.Checked == true)
             {
-                F3_130 = (double)fa + 650.00;
+                F3_130 = fa + 650.00;
             }
 
             if (ch_3_131.Checked == true)
             {
-                F3_131 = (double)fa + 655.00;
+                F3_131 = fa + 655.00;
             }
 
             if (ch_3_132.Checked == true)
             {
-                F3_132 = (double)fa + 660.00;
+                F3_132 = fa + 660.00;
             }
 
             if (ch_3_133.Checked == true)
             {
-                F3_133 = (double)fa + 665.00;
+                F3_133 = fa + 665.00;
             }
 
             if (ch_3_134.Checked == true)
             {
-                F3_134 = (double)fa + 670.00;
+                F3_134 = fa + 670.00;
             }
 
             if (ch_3_135.Checked == true)
             {
-                F3_135 = (double)fa + 675.00;
+                F3_135 = fa + 675.00;
             }
 
             if (ch_3_136.Checked == true)
             {
-                F3_136 = (double)fa + 680.00;
+                F3_136 = fa + 680.00;
             }
 
             if (ch_3_137.Checked == true)
             {
                 // The last tunable component is 137, which is 685 Hz above fa. The sum below reads
                 // fields 0 through 137 and nothing beyond.
-                F3_137 = (double)fa + 685.00;
+                F3_137 = fa + 685.00;
             }
 
             // The sample index i runs from 0 up to WaveLen - 1. Sample 0 has phase 0 for every

@@ -19,7 +19,7 @@ namespace FlowText1010p
             Application.DoEvents();
             // The product is uint arithmetic and wraps instead of throwing in an unchecked
             // context. A dur or fs of zero gives an empty buffer and skips the loop.
-            uint n = (uint)(dur * fs);
+            uint n = dur * fs;
             int[] w = new int[n];
             uint i;
 
@@ -140,7 +140,7 @@ namespace FlowText1010p
         private int[] PrepareWave_90_A_5(uint dur, double freq, uint fs)
         {
             Application.DoEvents();
-            uint n = (uint)(dur * fs);
+            uint n = dur * fs;
             int[] w = new int[n];
             uint i;
 
@@ -251,7 +251,7 @@ namespace FlowText1010p
             // Queued UI events run here, before the ch_6 boxes are read, so late clicks count for
             // this buffer.
             Application.DoEvents();
-            uint n = (uint)(dur * fs);
+            uint n = dur * fs;
             int[] w = new int[n];
             uint i;
 
@@ -357,7 +357,7 @@ namespace FlowText1010p
         private int[] PrepareWave_90_A_7(uint dur, double freq, uint fs)
         {
             Application.DoEvents();
-            uint n = (uint)(dur * fs);
+            uint n = dur * fs;
             int[] w = new int[n];
             uint i;
 
@@ -467,7 +467,7 @@ namespace FlowText1010p
             // UI events are processed once before the build, and never inside the sample loop. The
             // form does not respond while samples are computed.
             Application.DoEvents();
-            uint n = (uint)(dur * fs);
+            uint n = dur * fs;
             int[] w = new int[n];
             uint i;
 
@@ -632,7 +632,7 @@ namespace FlowText1010p
         private int[] PrepareWave_160_A_2(uint dur, double freq, uint fs)
         {
             Application.DoEvents();
-            uint n = (uint)(dur * fs);
+            uint n = dur * fs;
             int[] w = new int[n];
             uint i;
 
