@@ -539,33 +539,19 @@ namespace FlowText1010p
             // The seven waves are rebuilt in row order from the same Del_160A, fa and fs. Each
             // PrepareStream result is assigned to the one wavStream field, so after this block
             // wavStream holds the stream built from the seventh wave only.
-            int[] wav_160A_1;
-            wav_160A_1 = PrepareWave_160A_1_X(Del_160A, fa, fs);
-            wavStream = PrepareStream(wavHdr, wav_160A_1);
+            wavStream = PrepareStream(wavHdr, PrepareWave_160A_1_X(Del_160A, fa, fs));
 
-            int[] wav_160A_2;
-            wav_160A_2 = PrepareWave_160A_2_X(Del_160A, fa, fs);
-            wavStream = PrepareStream(wavHdr, wav_160A_2);
+            wavStream = PrepareStream(wavHdr, PrepareWave_160A_2_X(Del_160A, fa, fs));
 
-            int[] wav_160A_3;
-            wav_160A_3 = PrepareWave_160A_3_X(Del_160A, fa, fs);
-            wavStream = PrepareStream(wavHdr, wav_160A_3);
+            wavStream = PrepareStream(wavHdr, PrepareWave_160A_3_X(Del_160A, fa, fs));
 
-            int[] wav_160A_4;
-            wav_160A_4 = PrepareWave_160A_4_X(Del_160A, fa, fs);
-            wavStream = PrepareStream(wavHdr, wav_160A_4);
+            wavStream = PrepareStream(wavHdr, PrepareWave_160A_4_X(Del_160A, fa, fs));
 
-            int[] wav_160A_5;
-            wav_160A_5 = PrepareWave_160A_5_X(Del_160A, fa, fs);
-            wavStream = PrepareStream(wavHdr, wav_160A_5);
+            wavStream = PrepareStream(wavHdr, PrepareWave_160A_5_X(Del_160A, fa, fs));
 
-            int[] wav_160A_6;
-            wav_160A_6 = PrepareWave_160A_6_X(Del_160A, fa, fs);
-            wavStream = PrepareStream(wavHdr, wav_160A_6);
+            wavStream = PrepareStream(wavHdr, PrepareWave_160A_6_X(Del_160A, fa, fs));
 
-            int[] wav_160A_7;
-            wav_160A_7 = PrepareWave_160A_7_X(Del_160A, fa, fs);
-            wavStream = PrepareStream(wavHdr, wav_160A_7);
+            wavStream = PrepareStream(wavHdr, PrepareWave_160A_7_X(Del_160A, fa, fs));
 
             // The player is released here, after the waves are rebuilt and before the serial lines
             // drop.

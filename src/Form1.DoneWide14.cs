@@ -160,28 +160,21 @@ namespace FlowText1010p
             // The grid is fully cleared before any of the seven PrepareWave_Wide14 calls. Anything
             // those calls read from the grid therefore sees every cell off. Moving these calls
             // above the clearing would build from the cells of the run that just ended.
-            int[] a = PrepareWave_Wide14_1_X(Del_Wide14, fa, fs);
             // Each call assigns its result to wavStream. After the seven steps, wavStream holds
-            // the stream built from the last array, h.
-            wavStream = PrepareStream(wavHdr, a);
+            // the stream built from the last array, row 7's.
+            wavStream = PrepareStream(wavHdr, PrepareWave_Wide14_1_X(Del_Wide14, fa, fs));
 
-            int[] b = PrepareWave_Wide14_2_X(Del_Wide14, fa, fs);
-            wavStream = PrepareStream(wavHdr, b);
+            wavStream = PrepareStream(wavHdr, PrepareWave_Wide14_2_X(Del_Wide14, fa, fs));
 
-            int[] c = PrepareWave_Wide14_3_X(Del_Wide14, fa, fs);
-            wavStream = PrepareStream(wavHdr, c);
+            wavStream = PrepareStream(wavHdr, PrepareWave_Wide14_3_X(Del_Wide14, fa, fs));
 
-            int[] d = PrepareWave_Wide14_4_X(Del_Wide14, fa, fs);
-            wavStream = PrepareStream(wavHdr, d);
+            wavStream = PrepareStream(wavHdr, PrepareWave_Wide14_4_X(Del_Wide14, fa, fs));
 
-            int[] f = PrepareWave_Wide14_5_X(Del_Wide14, fa, fs);
-            wavStream = PrepareStream(wavHdr, f);
+            wavStream = PrepareStream(wavHdr, PrepareWave_Wide14_5_X(Del_Wide14, fa, fs));
 
-            int[] g = PrepareWave_Wide14_6_X(Del_Wide14, fa, fs);
-            wavStream = PrepareStream(wavHdr, g);
+            wavStream = PrepareStream(wavHdr, PrepareWave_Wide14_6_X(Del_Wide14, fa, fs));
 
-            int[] h = PrepareWave_Wide14_7_X(Del_Wide14, fa, fs);
-            wavStream = PrepareStream(wavHdr, h);
+            wavStream = PrepareStream(wavHdr, PrepareWave_Wide14_7_X(Del_Wide14, fa, fs));
 
             // The player is released and stopped only after the waveforms are rebuilt, so sound
             // from the ended run can go on until this point.

@@ -1816,8 +1816,7 @@ namespace FlowText1010p
                                     // and stream are built for every character. The grid and this
                                     // character's ST and Lev fields were all written above, before
                                     // the first row is prepared.
-                                    int[] BWave_160_A_1 = PrepareWave_160_A_1(10, fa, fs);
-                                    wavStream = PrepareStream(wavHdr, BWave_160_A_1);
+                                    wavStream = PrepareStream(wavHdr, PrepareWave_160_A_1(10, fa, fs));
                                     player.Stream = wavStream;
                                     // PlayLooping returns at once and keeps repeating the stream
                                     // in the background. The length of the tone is therefore set
@@ -1851,8 +1850,7 @@ namespace FlowText1010p
                                     // Row 2 has its own generator. The seven generators are called
                                     // in grid order, row 1 to row 7, which is the left-to-right
                                     // order of the glyph's slices.
-                                    int[] BWave_160_A_2 = PrepareWave_160_A_2(10, fa, fs);
-                                    wavStream = PrepareStream(wavHdr, BWave_160_A_2);
+                                    wavStream = PrepareStream(wavHdr, PrepareWave_160_A_2(10, fa, fs));
                                     player.Stream = wavStream;
                                     player.PlayLooping();
 
@@ -1872,8 +1870,7 @@ namespace FlowText1010p
                                     }
                                     // Row 3 follows the same steps: poll, build the buffer, wrap
                                     // it, start looping, then sleep.
-                                    int[] BWave_160_A_3 = PrepareWave_160_A_3(10, fa, fs);
-                                    wavStream = PrepareStream(wavHdr, BWave_160_A_3);
+                                    wavStream = PrepareStream(wavHdr, PrepareWave_160_A_3(10, fa, fs));
                                     player.Stream = wavStream;
                                     player.PlayLooping();
 
@@ -1891,8 +1888,7 @@ namespace FlowText1010p
                                     }
                                     // Row 4 is the centre slice. It carries the stems of "T", "I"
                                     // and "+" and the crossing of "X".
-                                    int[] BWave_160_A_4 = PrepareWave_160_A_4(10, fa, fs);
-                                    wavStream = PrepareStream(wavHdr, BWave_160_A_4);
+                                    wavStream = PrepareStream(wavHdr, PrepareWave_160_A_4(10, fa, fs));
                                     player.Stream = wavStream;
                                     player.PlayLooping();
 
@@ -1909,8 +1905,7 @@ namespace FlowText1010p
                                         Application.DoEvents();
                                     }
                                     // Row 5 follows the same pattern as rows 2 to 4.
-                                    int[] BWave_160_A_5 = PrepareWave_160_A_5(10, fa, fs);
-                                    wavStream = PrepareStream(wavHdr, BWave_160_A_5);
+                                    wavStream = PrepareStream(wavHdr, PrepareWave_160_A_5(10, fa, fs));
                                     player.Stream = wavStream;
                                     player.PlayLooping();
 
@@ -1927,8 +1922,7 @@ namespace FlowText1010p
                                         Application.DoEvents();
                                     }
                                     // Row 6 is the last of the equal-length middle rows.
-                                    int[] BWave_160_A_6 = PrepareWave_160_A_6(10, fa, fs);
-                                    wavStream = PrepareStream(wavHdr, BWave_160_A_6);
+                                    wavStream = PrepareStream(wavHdr, PrepareWave_160_A_6(10, fa, fs));
                                     player.Stream = wavStream;
                                     player.PlayLooping();
 
@@ -1945,8 +1939,7 @@ namespace FlowText1010p
                                         Application.DoEvents();
                                     }
                                     // Row 7 is the rightmost slice of the glyph.
-                                    int[] BWave_160_A_7 = PrepareWave_160_A_7(10, fa, fs);
-                                    wavStream = PrepareStream(wavHdr, BWave_160_A_7);
+                                    wavStream = PrepareStream(wavHdr, PrepareWave_160_A_7(10, fa, fs));
                                     player.Stream = wavStream;
                                     player.PlayLooping();
 
@@ -1972,26 +1965,19 @@ namespace FlowText1010p
                                     ch_7_0.Checked = false; ch_7_1.Checked = false; ch_7_2.Checked = false; ch_7_3.Checked = false; ch_7_4.Checked = false; ch_7_5.Checked = false; ch_7_6.Checked = false; ch_7_7.Checked = false; ch_7_8.Checked = false; ch_7_9.Checked = false; ch_7_10.Checked = false; ch_7_11.Checked = false; ch_7_12.Checked = false; ch_7_13.Checked = false; ch_7_14.Checked = false; ch_7_15.Checked = false; ch_7_16.Checked = false; ch_7_17.Checked = false; ch_7_18.Checked = false; ch_7_19.Checked = false; ch_7_20.Checked = false; ch_7_21.Checked = false; ch_7_22.Checked = false; ch_7_23.Checked = false; ch_7_24.Checked = false; ch_7_25.Checked = false; ch_7_26.Checked = false; ch_7_27.Checked = false; ch_7_28.Checked = false; ch_7_29.Checked = false; ch_7_30.Checked = false; ch_7_31.Checked = false;
 
 
-                                    int[] woTab_160_A_1_X = PrepareWave_160A_1_X(Del_160A, fa, fs);
-                                    wavStream = PrepareStream(wavHdr, woTab_160_A_1_X);
+                                    wavStream = PrepareStream(wavHdr, PrepareWave_160A_1_X(Del_160A, fa, fs));
                             
-                                    int[] woTab_160_A_2_X = PrepareWave_160A_2_X(Del_160A, fa, fs);
-                                    wavStream = PrepareStream(wavHdr, woTab_160_A_2_X);
+                                    wavStream = PrepareStream(wavHdr, PrepareWave_160A_2_X(Del_160A, fa, fs));
                                  
-                                    int[] woTab_160_A_3_X = PrepareWave_160A_3_X(Del_160A, fa, fs);
-                                    wavStream = PrepareStream(wavHdr, woTab_160_A_3_X);
+                                    wavStream = PrepareStream(wavHdr, PrepareWave_160A_3_X(Del_160A, fa, fs));
                               
-                                    int[] woTab_160_A_4_X = PrepareWave_160A_4_X(Del_160A, fa, fs);
-                                    wavStream = PrepareStream(wavHdr, woTab_160_A_4_X);
+                                    wavStream = PrepareStream(wavHdr, PrepareWave_160A_4_X(Del_160A, fa, fs));
                                
-                                    int[] woTab_160_A_5_X = PrepareWave_160A_5_X(Del_160A, fa, fs);
-                                    wavStream = PrepareStream(wavHdr, woTab_160_A_5_X);
+                                    wavStream = PrepareStream(wavHdr, PrepareWave_160A_5_X(Del_160A, fa, fs));
                                
-                                    int[] woTab_160_A_6_X = PrepareWave_160A_6_X(Del_160A, fa, fs);
-                                    wavStream = PrepareStream(wavHdr, woTab_160_A_6_X);
+                                    wavStream = PrepareStream(wavHdr, PrepareWave_160A_6_X(Del_160A, fa, fs));
                                
-                                    int[] woTab_160_A_7_X = PrepareWave_160A_7_X(Del_160A, fa, fs);
-                                    wavStream = PrepareStream(wavHdr, woTab_160_A_7_X);
+                                    wavStream = PrepareStream(wavHdr, PrepareWave_160A_7_X(Del_160A, fa, fs));
                                 }
 
 

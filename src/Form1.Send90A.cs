@@ -2355,8 +2355,7 @@ namespace FlowText1010p
                             Debug.Write("@");
                             Application.DoEvents(); 
                         }
-                        int[] wavBuffer = PrepareWave_90_A_1(10, fa, fs);
-                        wavStream = PrepareStream(wavHdr, wavBuffer);
+                        wavStream = PrepareStream(wavHdr, PrepareWave_90_A_1(10, fa, fs));
                         player.Stream = wavStream;
                         player.PlayLooping();
                         System.Threading.Thread.Sleep(FontS_90A + 500);
@@ -2370,8 +2369,7 @@ namespace FlowText1010p
                             Application.DoEvents();
                         }
                      
-                        int[] wavBuffer_2 = PrepareWave_90_A_2(10, fa, fs);
-                        wavStream = PrepareStream(wavHdr, wavBuffer_2);
+                        wavStream = PrepareStream(wavHdr, PrepareWave_90_A_2(10, fa, fs));
                         player.Stream = wavStream;
                         player.PlayLooping();
                         System.Threading.Thread.Sleep(FontS_90A );
@@ -2386,8 +2384,7 @@ namespace FlowText1010p
                             Application.DoEvents();
                         }
                     
-                        int[] wavBuffer_3 = PrepareWave_90_A_3(10, fa, fs);
-                        wavStream = PrepareStream(wavHdr, wavBuffer_3);
+                        wavStream = PrepareStream(wavHdr, PrepareWave_90_A_3(10, fa, fs));
                         player.Stream = wavStream;
                         player.PlayLooping();
                         System.Threading.Thread.Sleep(FontS_90A );
@@ -2400,8 +2397,7 @@ namespace FlowText1010p
                             Debug.Write("@");
                             Application.DoEvents();
                         }
-                        int[] wavBuffer_4 = PrepareWave_90_A_4(10, fa, fs);
-                        wavStream = PrepareStream(wavHdr, wavBuffer_4);
+                        wavStream = PrepareStream(wavHdr, PrepareWave_90_A_4(10, fa, fs));
                         player.Stream = wavStream;
                         player.PlayLooping();
                         System.Threading.Thread.Sleep(FontS_90A );
@@ -2414,8 +2410,7 @@ namespace FlowText1010p
                             Debug.Write("@");
                             Application.DoEvents();
                         }
-                        int[] wavBuffer_5 = PrepareWave_90_A_5(10, fa, fs);
-                        wavStream = PrepareStream(wavHdr, wavBuffer_5);
+                        wavStream = PrepareStream(wavHdr, PrepareWave_90_A_5(10, fa, fs));
                         player.Stream = wavStream;
                         player.PlayLooping();
                         System.Threading.Thread.Sleep(FontS_90A );
@@ -2428,8 +2423,7 @@ namespace FlowText1010p
                             Debug.Write("@");
                             Application.DoEvents();
                         }
-                        int[] wavBuffer_6 = PrepareWave_90_A_6(10, fa, fs);
-                        wavStream = PrepareStream(wavHdr, wavBuffer_6);
+                        wavStream = PrepareStream(wavHdr, PrepareWave_90_A_6(10, fa, fs));
                         player.Stream = wavStream;
                         player.PlayLooping();
                         System.Threading.Thread.Sleep(FontS_90A);
@@ -2442,8 +2436,7 @@ namespace FlowText1010p
                             Debug.Write("@");
                             Application.DoEvents();
                         }
-                        int[] wavBuffer_7 = PrepareWave_90_A_7(10, fa, fs);
-                        wavStream = PrepareStream(wavHdr, wavBuffer_7);
+                        wavStream = PrepareStream(wavHdr, PrepareWave_90_A_7(10, fa, fs));
                         player.Stream = wavStream;
                         player.PlayLooping();
                         System.Threading.Thread.Sleep(FontS_90A + 500);
@@ -2465,20 +2458,13 @@ namespace FlowText1010p
                         ch_6_9.Checked = false; ch_6_10.Checked = false; ch_6_11.Checked = false; ch_6_12.Checked = false; ch_6_13.Checked = false; ch_6_14.Checked = false; ch_6_15.Checked = false; ch_6_16.Checked = false; ch_6_17.Checked = false;
                         ch_7_0.Checked = false; ch_7_1.Checked = false; ch_7_2.Checked = false; ch_7_3.Checked = false; ch_7_4.Checked = false; ch_7_5.Checked = false; ch_7_6.Checked = false; ch_7_7.Checked = false; ch_7_8.Checked = false;
                         ch_7_9.Checked = false; ch_7_10.Checked = false; ch_7_11.Checked = false; ch_7_12.Checked = false; ch_7_13.Checked = false; ch_7_14.Checked = false; ch_7_15.Checked = false; ch_7_16.Checked = false; ch_7_17.Checked = false;
-                        int[] wavBuffer_7_9_11_13_15_17 = PrepareWave_90A_1_X(Del_90A, fa, fs); 
-                        wavStream = PrepareStream(wavHdr, wavBuffer_7_9_11_13_15_17);
-                        int[] wavBuffer_7_9_11_13_15_17_2 = PrepareWave_90A_2_X(Del_90A, fa, fs); 
-                        wavStream = PrepareStream(wavHdr, wavBuffer_7_9_11_13_15_17_2);
-                        int[] wavBuffer_7_9_11_13_15_17_3 = PrepareWave_90A_3_X(Del_90A, fa, fs); 
-                        wavStream = PrepareStream(wavHdr, wavBuffer_7_9_11_13_15_17_3);
-                        int[] wavBuffer_7_9_11_13_15_17_4 = PrepareWave_90A_4_X(Del_90A, fa, fs); 
-                        wavStream = PrepareStream(wavHdr, wavBuffer_7_9_11_13_15_17_4);
-                        int[] wavBuffer_7_9_11_13_15_17_5 = PrepareWave_90A_5_X(Del_90A, fa, fs); 
-                        wavStream = PrepareStream(wavHdr, wavBuffer_7_9_11_13_15_17_5);
-                        int[] wavBuffer_7_9_11_13_15_17_6 = PrepareWave_90A_6_X(Del_90A, fa, fs); 
-                        wavStream = PrepareStream(wavHdr, wavBuffer_7_9_11_13_15_17_6);
-                        int[] wavBuffer_7_9_11_13_15_17_7 = PrepareWave_90A_7_X(Del_90A, fa, fs); 
-                        wavStream = PrepareStream(wavHdr, wavBuffer_7_9_11_13_15_17_7);
+                        wavStream = PrepareStream(wavHdr, PrepareWave_90A_1_X(Del_90A, fa, fs));
+                        wavStream = PrepareStream(wavHdr, PrepareWave_90A_2_X(Del_90A, fa, fs));
+                        wavStream = PrepareStream(wavHdr, PrepareWave_90A_3_X(Del_90A, fa, fs));
+                        wavStream = PrepareStream(wavHdr, PrepareWave_90A_4_X(Del_90A, fa, fs));
+                        wavStream = PrepareStream(wavHdr, PrepareWave_90A_5_X(Del_90A, fa, fs));
+                        wavStream = PrepareStream(wavHdr, PrepareWave_90A_6_X(Del_90A, fa, fs));
+                        wavStream = PrepareStream(wavHdr, PrepareWave_90A_7_X(Del_90A, fa, fs));
 
                     }
                 }
