@@ -156,12 +156,9 @@ namespace FlowText1010p
         /// </summary>
         private Double generateWave_90A_4_X(Double x)
         {
-            Double d;
             // The divisor 18 equals the number of terms summed in PrepareWave_90A_4_X. Changing
             // the term count without changing this divisor changes the peak of the whole sum.
-            d = 0.5 * 1 * Math.Sin(2 * x) / 18;
- 
-            return d;
+            return 0.5 * 1 * Math.Sin(2 * x) / 18;
         }
 
         private int[] PrepareWave_90A_5_X(uint dur, double freq, uint fs)
@@ -230,10 +227,7 @@ namespace FlowText1010p
         /// </summary>
         private Double generateWave_90A_5_X(Double x)
         {
-            Double d;
-            d = 0.6 * 1 * Math.Sin(2 * x) / 18;
- 
-            return d;
+            return 0.6 * 1 * Math.Sin(2 * x) / 18;
         }
 
         private int[] PrepareWave_90A_6_X(uint dur, double freq, uint fs)
@@ -300,10 +294,7 @@ namespace FlowText1010p
         /// </summary>
         private Double generateWave_90A_6_X(Double x)
         {
-            Double d;
-            d = 0.6 * 1 * Math.Sin(2 * x) / 18;
- 
-            return d;
+            return 0.6 * 1 * Math.Sin(2 * x) / 18;
         }
 
         private int[] PrepareWave_90A_7_X(uint dur, double freq, uint fs)
@@ -369,10 +360,7 @@ namespace FlowText1010p
         /// </summary>
         private Double generateWave_90A_7_X(Double x)
         {
-            Double d;
-            d = 0.5 * 1 * Math.Sin(2 * x) / 18;
- 
-            return d;
+            return 0.5 * 1 * Math.Sin(2 * x) / 18;
         }
         #endregion
 
@@ -474,12 +462,9 @@ namespace FlowText1010p
         /// </summary>
         private Double generateWave_160A_1_X(Double x)
         {
-            Double d;
             // The divisor 32 equals the number of terms summed by the 160A generators. Keep the
             // two in step or the peak of the sum moves.
-            d = 0.5 * 1 * Math.Sin(2 * x) / 32;
-            
-            return d;
+            return 0.5 * 1 * Math.Sin(2 * x) / 32;
         }
 
         private int[] PrepareWave_160A_2_X(uint dur, double freq, uint fs)
@@ -573,10 +558,7 @@ namespace FlowText1010p
         /// </summary>
         private Double generateWave_160A_2_X(Double x)
         {
-            Double d;
-            d = 0.5 * 1 * Math.Sin(2 * x) / 32;
- 
-            return d;
+            return 0.5 * 1 * Math.Sin(2 * x) / 32;
         }
 
         private int[] PrepareWave_160A_3_X(uint dur, double freq, uint fs)
@@ -670,10 +652,7 @@ namespace FlowText1010p
         /// </summary>
         private Double generateWave_160A_3_X(Double x)
         {
-            Double d;
-            d = 0.5 * 1 * Math.Sin(2 * x) / 32;
- 
-            return d;
+            return 0.5 * 1 * Math.Sin(2 * x) / 32;
         }
 
         private int[] PrepareWave_160A_4_X(uint dur, double freq, uint fs)
@@ -767,10 +746,7 @@ namespace FlowText1010p
         /// </summary>
         private Double generateWave_160A_4_X(Double x)
         {
-            Double d;
-            d = 0.5 * 1 * Math.Sin(2 * x) / 32;
- 
-            return d;
+            return 0.5 * 1 * Math.Sin(2 * x) / 32;
         }
 
         /// <summary>
@@ -779,10 +755,7 @@ namespace FlowText1010p
         /// </summary>
         private Double generateWave_160A_5_X(Double x)
         {
-            Double d;
-            d = 0.6 * 1 * Math.Sin(2 * x) / 32;
-
-            return d;
+            return 0.6 * 1 * Math.Sin(2 * x) / 32;
         }
 
         #endregion

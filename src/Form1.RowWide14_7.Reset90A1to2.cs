@@ -326,9 +326,7 @@ namespace FlowText1010p
         /// </summary>
         double generateWave_90A_1_X(double x)
         {
-            double y;
-            y = 0.5 * Math.Sin(2 * x) / 18;
-            return y;
+            return 0.5 * Math.Sin(2 * x) / 18;
         }
 
 
@@ -409,9 +407,7 @@ namespace FlowText1010p
         /// </summary>
         double generateWave_90A_2_X(double x)
         {
-            double y;
-            y = 0.5 * Math.Sin(2 * x) / 18;
-            return y;
+            return 0.5 * Math.Sin(2 * x) / 18;
         }
 
 
@@ -489,9 +485,7 @@ namespace FlowText1010p
         /// </summary>
         double generateWave_90A_3_X(double x)
         {
-            double y;
-            y = 0.5 * Math.Sin(2 * x) / 18;
-            return y;
+            return 0.5 * Math.Sin(2 * x) / 18;
         }
 
     }
