@@ -13,7 +13,7 @@ namespace FlowText1010p
             // the loop yields to the UI, so a long block keeps the form unresponsive until it
             // returns.
             Application.DoEvents();
-            UInt32 mydur;
+            UInt32 sampleCount;
 
             // Every slot from F4_0 to F4_137 is zeroed before any sample is computed. The loop
             // reads these fields directly, so values set earlier are discarded. The reset has to
@@ -161,15 +161,15 @@ namespace FlowText1010p
             // samples. The product is unsigned 32-bit and wraps rather than throwing when it
             // passes 4294967295. A dur or fs of zero gives an empty array, and the loop body never
             // runs.
-            mydur = dur * fs;
+            sampleCount = dur * fs;
             // There is one int per sample, sized to the count just computed. Every index in the
-            // loop is below mydur, so each element is written exactly once.
-            int[] result = new int[mydur];
+            // loop is below sampleCount, so each element is written exactly once.
+            int[] result = new int[sampleCount];
 
 
-            // t is unsigned to match mydur. Each term's angle is 2 * pi * slot * t / fs, so the
-            // phase grows with the sample index and is never carried over between calls.
-            for (uint t = 0; t < mydur; ++t)
+            // t is unsigned to match sampleCount. Each term's angle is 2 * pi * slot * t / fs, so
+            // the phase grows with the sample index and is never carried over between calls.
+            for (uint t = 0; t < sampleCount; ++t)
             {
                 // compute various sinusoids
                 double x = (

@@ -18,7 +18,7 @@ namespace FlowText1010p
             // 88200 samples. In an unchecked context a product above uint.MaxValue wraps silently
             // to a smaller length and does not throw. A dur of 0 gives an empty array, and the
             // loop body never runs.
-            UInt32 szWind = dur * fs;
+            UInt32 sampleCount = dur * fs;
 
             // All 138 component frequencies are reset to zero on every call. They have to be set
             // before the loop, because the sum reads every one of them for each sample.
@@ -162,11 +162,11 @@ namespace FlowText1010p
             F6_137 = 0;
 
             // The array length equals the loop bound, so every index tm written below is in range.
-            int[] intWave = new int[szWind];
+            int[] intWave = new int[sampleCount];
 
             // tm is the sample index. Dividing by fs inside each term turns it into time in
             // seconds.
-            for (uint tm = 0; tm < szWind; tm++)
+            for (uint tm = 0; tm < sampleCount; tm++)
             {
                 // Each term's argument is 2π * F6_n * tm / fs, the phase of component n at sample
                 // tm. With F6_n = 0 that phase is 0 for every tm. Each term is scaled by the same

@@ -10,11 +10,11 @@ namespace FlowText1010p
 			// The uint product dur * fs gives the sample count, for example 2 s * 44100 Hz =
 			// 88200. It wraps silently if it overflows, because no checked context is used. A zero
 			// duration or a zero rate gives an empty array and the loop never runs.
-			var fmax = dur * fs;
+			var sampleCount = dur * fs;
 
-			// The buffer length follows fmax, so one element holds one sample and the returned
-			// array is exactly one buffer of dur seconds.
-			int[] x = new int[fmax];
+			// The buffer length follows sampleCount, so one element holds one sample and the
+			// returned array is exactly one buffer of dur seconds.
+			int[] x = new int[sampleCount];
 			double xn;
 		
 			// Each checked box sets its tone to fa plus 5 Hz times its index, so ch_1_k gives fa +
@@ -580,9 +580,9 @@ namespace FlowText1010p
 				F1_137 = fa + 685;
 			}
 
-			// Sample n sits at time n/fs seconds. Samples are written from index 0 up to fmax - 1,
-			// so the whole array is filled and no index goes past its end.
-			for (uint n = 0; n < fmax; n++)
+			// Sample n sits at time n/fs seconds. Samples are written from index 0 up to
+			// sampleCount - 1, so the whole array is filled and no index goes past its end.
+			for (uint n = 0; n < sampleCount; n++)
 			{
 				// Each term samples one tone at phase 2*pi*F*n/fs, so the phase grows by 2*pi*F/fs
 				// radians per sample. For example, F = 445 and fs = 44100 give about 0.0634

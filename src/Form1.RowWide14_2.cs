@@ -19,7 +19,7 @@ namespace FlowText1010p
             uint nsz = dur * fs;
             // Each array slot holds one finished sample, and the loop fills them in order from
             // index 0.
-            int[] tmpfile = new int[nsz];
+            int[] wave = new int[nsz];
             // A checked box sets its field to fa plus five times the box index. An unchecked box
             // leaves its field untouched, so that field keeps whatever value it held before this
             // call. It is not reset to zero here.
@@ -316,11 +316,11 @@ namespace FlowText1010p
                 // Int32 range. The peak of the sum can reach 138 times the largest single term, so
                 // full and the wave amplitude set how close it comes to that limit. A NaN sum also
                 // makes the conversion throw.
-                tmpfile[k] = Convert.ToInt32(tmp);
+                wave[k] = Convert.ToInt32(tmp);
             }
             // The caller receives a new array on every call, and this method keeps no reference to
             // it.
-            return tmpfile;
+            return wave;
         }
         /// <summary>
         /// Gives one term at twice the phase passed in, scaled by LevW14_3 and divided by ST_W14_3.
