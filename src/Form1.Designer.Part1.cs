@@ -913,7 +913,7 @@ namespace FlowText1010p
             this.ch_7_125 = new System.Windows.Forms.CheckBox();
             this.ch_7_126 = new System.Windows.Forms.CheckBox();
             this.ch_7_127 = new System.Windows.Forms.CheckBox();
-            this.labelFile = new System.Windows.Forms.Label();
+            this.labelHz = new System.Windows.Forms.Label();
             this.label1 = new System.Windows.Forms.Label();
             this.label2 = new System.Windows.Forms.Label();
             this.label3 = new System.Windows.Forms.Label();

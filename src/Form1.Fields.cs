@@ -97,7 +97,7 @@ namespace FlowText1010p
         private System.Windows.Forms.Label label80;
         private System.Windows.Forms.Label label81;
         private System.Windows.Forms.Label label82;
-        private System.Windows.Forms.Label labelFile;
+        private System.Windows.Forms.Label labelHz;
         private System.Windows.Forms.TextBox textBox4;
         private System.Windows.Forms.TextBox textBox5;
         private System.Windows.Forms.TextBox textBox6;
@@ -923,8 +923,8 @@ namespace FlowText1010p
         private System.Windows.Forms.CheckBox ch_7_137;
 
         /// <summary>
-        /// ChangeOne, ChangeTwo and CheckAll read these; no designer part places them, so they
-        /// have no place on the form.
+        /// ChangeOne, ChangeTwo and ClearSelections read these; no designer part places them, so
+        /// they have no place on the form.
         /// </summary>
         NumericUpDown field1delay, field1duration, field1height, field1letter, field1step,
             field1width, field2delay, field2duration, field2height, field2letter, field2step,

@@ -75,7 +75,7 @@ namespace FlowText1010p {
         /// changes nothing, and CheckedChanged fires only when the value actually changes, so each
         /// box raises it at most once per call. A box is left as it was unless it is listed here.
         /// </summary>
-        void CheckAll() {
+        void ClearSelections() {
             #region //tyhjennetaan valinnat 1
             // Columns 75 to 80 of the lower grid, rows 1 to 7. ch_7_75 is also cleared again in
             // the next region.
@@ -672,7 +672,8 @@ namespace FlowText1010p {
         public Form1()
         {
             // Must run before any control is touched. Until it has run, the control fields are
-            // null, and CheckAll, ChangeOne or ChangeTwo would throw NullReferenceException.
+            // null, and ClearSelections, ChangeOne or ChangeTwo would throw
+            // NullReferenceException.
             InitializeComponent();
         }
 
