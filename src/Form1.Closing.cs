@@ -22,7 +22,7 @@ namespace FlowText1010p
 			// The INI file sits in the program's base directory. BaseDirectory ends with a
 			// separator, so the file name is appended directly. Each call below rewrites one key,
 			// creating the file or section if it does not exist.
-			string updir = AppDomain.CurrentDomain.BaseDirectory + "FlowText-1010p.ini";
+			string iniPath = AppDomain.CurrentDomain.BaseDirectory + "FlowText-1010p.ini";
 			// This holds the WritePrivateProfileString result: zero means the write failed and
 			// nonzero means it succeeded.
 			uint Flag;
@@ -67,19 +67,19 @@ namespace FlowText1010p
 			// and from this form when Form.ActiveForm is null. That happens when the app is not in
 			// the foreground. The value is stored as its decimal text, so a Left of 120 is written
 			// as "120".
-			Flag = WritePrivateProfileString("Form1_Left", "Form_Left", (Form.ActiveForm ?? this).Left + "", updir);
+			Flag = WritePrivateProfileString("Form1_Left", "Form_Left", (Form.ActiveForm ?? this).Left + "", iniPath);
 
 			// A failed write only shows a message. Saving continues with the next key, so one
 			// failure never stops the others.
 			if (Flag == 0)
 				MessageBox.Show("Form1_Left  位置保存 失敗");
 			
-			Flag = WritePrivateProfileString("Form1_Top", "Form_Top", (Form.ActiveForm ?? this).Top + "", updir);
+			Flag = WritePrivateProfileString("Form1_Top", "Form_Top", (Form.ActiveForm ?? this).Top + "", iniPath);
 
 			if (Flag == 0)
 				MessageBox.Show("Form1_Top 位置保存 失敗");
 
-			Flag = WritePrivateProfileString("MyCALL", "textBox13", textBox13.Text, updir);
+			Flag = WritePrivateProfileString("MyCALL", "textBox13", textBox13.Text, iniPath);
 
 			if (Flag == 0)
 				MessageBox.Show("MyCALL (txetBox13) 保存 失敗");
@@ -88,84 +88,84 @@ namespace FlowText1010p
 			// The five location entries and the selected position are stored as separate sections
 			// rather than as a list. Combo9_0 to Combo9_4 and Combo9_p supply their values as
 			// strings.
-			Flag = WritePrivateProfileString("MyQTH_0", "comboBox9_0", Combo9_0, updir);
+			Flag = WritePrivateProfileString("MyQTH_0", "comboBox9_0", Combo9_0, iniPath);
 
 			if (Flag == 0)
 				MessageBox.Show("MyQTH_0  (comboBox9) 保存 失敗");
 
-			Flag = WritePrivateProfileString("MyQTH_1", "comboBox9_1", Combo9_1, updir);
+			Flag = WritePrivateProfileString("MyQTH_1", "comboBox9_1", Combo9_1, iniPath);
 
 			if (Flag == 0)
 				MessageBox.Show("MyQTH_1  (comboBox9) 保存 失敗");
 
-			Flag = WritePrivateProfileString("MyQTH_2", "comboBox9_2", Combo9_2, updir);
+			Flag = WritePrivateProfileString("MyQTH_2", "comboBox9_2", Combo9_2, iniPath);
 
 			if (Flag == 0)
 				MessageBox.Show("MyQTH_2 (comboBox9) 保存 失敗");
 
-			Flag = WritePrivateProfileString("MyQTH_3", "comboBox9_3", Combo9_3, updir);
+			Flag = WritePrivateProfileString("MyQTH_3", "comboBox9_3", Combo9_3, iniPath);
 
 			if (Flag == 0)
 				MessageBox.Show("MyQTH_3 (comboBox9) 保存 失敗");
 
-			Flag = WritePrivateProfileString("MyQTH_4", "comboBox9_4", Combo9_4, updir);
+			Flag = WritePrivateProfileString("MyQTH_4", "comboBox9_4", Combo9_4, iniPath);
 
 			if (Flag == 0)
 				MessageBox.Show("MyQTH_5 (comboBox9) 保存 失敗");
 
-			Flag = WritePrivateProfileString("MyQTH_p", "comboBox9_p", Combo9_p, updir);
+			Flag = WritePrivateProfileString("MyQTH_p", "comboBox9_p", Combo9_p, iniPath);
 
 			if (Flag == 0)
 				MessageBox.Show("MyQTH_Index  (comboBox9) 保存 失敗");
 
-			Flag = WritePrivateProfileString("TX_Frequency", "textBox1", textBox1.Text, updir);
+			Flag = WritePrivateProfileString("TX_Frequency", "textBox1", textBox1.Text, iniPath);
 
 			if (Flag == 0)
 				MessageBox.Show("送信周波数位置 (txetBox1) 保存 失敗");
 
-			Flag = WritePrivateProfileString("Min_Lev90_A", "textBox37", textBox37.Text, updir);
+			Flag = WritePrivateProfileString("Min_Lev90_A", "textBox37", textBox37.Text, iniPath);
 
 			if (Flag == 0)
 				MessageBox.Show("Mode 90_A  送信レベル (textBox37) 保存 失敗");
 
-			Flag = WritePrivateProfileString("Min_Lev160_A", "textBox38", textBox38.Text, updir);
+			Flag = WritePrivateProfileString("Min_Lev160_A", "textBox38", textBox38.Text, iniPath);
 
 			if (Flag == 0)
 				MessageBox.Show("Mode 160_A  送信レベル (textBox38) 保存 失敗");
 
-			Flag = WritePrivateProfileString("Min_Lev_Wide14", "textBox39", textBox39.Text, updir);
+			Flag = WritePrivateProfileString("Min_Lev_Wide14", "textBox39", textBox39.Text, iniPath);
 
 			if (Flag == 0)
 				MessageBox.Show("Mode Wide14  送信レベル (textBox39) 保存 失敗");
 
 			// The serial port settings are stored from the text boxes that mirror the port combo
 			// boxes, not from the combo boxes themselves.
-			Flag = WritePrivateProfileString("PortName", "PortName", textBox40.Text, updir);
+			Flag = WritePrivateProfileString("PortName", "PortName", textBox40.Text, iniPath);
 
 			if (Flag == 0)
 				MessageBox.Show("COMポート ( comboBox1 / textBox40 ) 保存 失敗");
 
-			Flag = WritePrivateProfileString("BandRate", "BandRate", textBox41.Text, updir);
+			Flag = WritePrivateProfileString("BandRate", "BandRate", textBox41.Text, iniPath);
 
 			if (Flag == 0)
 				MessageBox.Show("BandRate (comboBox10 / textBox41) 保存 失敗");
 
-			Flag = WritePrivateProfileString("Parity", "Parity", textBox42.Text, updir);
+			Flag = WritePrivateProfileString("Parity", "Parity", textBox42.Text, iniPath);
 
 			if (Flag == 0)
 				MessageBox.Show("Parity (comboBox12 / textBox42 ) 保存 失敗");
 
-			Flag = WritePrivateProfileString("DataBits", "DataBits", textBox43.Text, updir);
+			Flag = WritePrivateProfileString("DataBits", "DataBits", textBox43.Text, iniPath);
 
 			if (Flag == 0)
 				MessageBox.Show("DataBits (comboBox13 / textBox43) 保存 失敗");
 
-			Flag = WritePrivateProfileString("StopBits", "StopBits", textBox44.Text, updir);
+			Flag = WritePrivateProfileString("StopBits", "StopBits", textBox44.Text, iniPath);
 
 			if (Flag == 0)
 				MessageBox.Show("StopBits (comboBox14 / textBox44) 保存 失敗");
 
-			Flag = WritePrivateProfileString("Dtr+Rts", "Dtr+Rts", textBox45.Text, updir);
+			Flag = WritePrivateProfileString("Dtr+Rts", "Dtr+Rts", textBox45.Text, iniPath);
 
 			if (Flag == 0)
 				MessageBox.Show("Dtr+Rts         ( comboBox15 / textBox46 ) 保存 失敗");
@@ -173,7 +173,7 @@ namespace FlowText1010p
 			// Every write after this one depends on it: only when this write returns nonzero are
 			// the mode, timing, font, spacing, channel mark and free-text settings stored. If it
 			// fails, the method goes straight to exiting after its message.
-			Flag = WritePrivateProfileString("TX_END_M", "checkBox1", textBox9.Text, updir);
+			Flag = WritePrivateProfileString("TX_END_M", "checkBox1", textBox9.Text, iniPath);
 
 			if (Flag == 0)
 				MessageBox.Show("TX_END  Mark     (checkBox1) 保存 失敗");
@@ -182,30 +182,30 @@ namespace FlowText1010p
 
 				// This needs an item selected in comboBox3. With none, SelectedItem is null and
 				// ToString throws before the remaining settings are written.
-				Flag = WritePrivateProfileString("TX_Mode", "comboBox3", comboBox3.SelectedItem.ToString(), updir);
+				Flag = WritePrivateProfileString("TX_Mode", "comboBox3", comboBox3.SelectedItem.ToString(), iniPath);
 
 				if (Flag == 0)
 					MessageBox.Show("送信Mode 保存 (comboBox3)失敗");
 
 
-				Flag = WritePrivateProfileString("TX_Text_M", "checkBox7", textBox29.Text, updir);
+				Flag = WritePrivateProfileString("TX_Text_M", "checkBox7", textBox29.Text, iniPath);
 
 				if (Flag == 0)
 					MessageBox.Show("TX_END   Text [ _ ]  Mark     (checkBox7) 保存 失敗");
 
 
-				Flag = WritePrivateProfileString("Even", "radioButton1", textBox20.Text, updir);
+				Flag = WritePrivateProfileString("Even", "radioButton1", textBox20.Text, iniPath);
 
 				if (Flag == 0)
 					MessageBox.Show("TX タイミング　Even    保存 失敗");
 
-				Flag = WritePrivateProfileString("Odd", "radioButton2", textBox21.Text, updir);
+				Flag = WritePrivateProfileString("Odd", "radioButton2", textBox21.Text, iniPath);
 
 				if (Flag == 0)
 					MessageBox.Show("TX タイミング　Odd    保存 失敗");
 
 
-				Flag = WritePrivateProfileString("Free", "radioButton3", textBox22.Text, updir);
+				Flag = WritePrivateProfileString("Free", "radioButton3", textBox22.Text, iniPath);
 
 				if (Flag == 0)
 					MessageBox.Show("TX タイミング　Even    保存 失敗");
@@ -213,60 +213,60 @@ namespace FlowText1010p
 
 				// The font sizes and character spacing are stored for each transmit mode: 90_A,
 				// 160_A and Wide14.
-				Flag = WritePrivateProfileString("FontSize_90A", "FontS_90A", textBox10.Text, updir);
+				Flag = WritePrivateProfileString("FontSize_90A", "FontS_90A", textBox10.Text, iniPath);
 
 				if (Flag == 0)
 					MessageBox.Show("Font Size  90_A  (Memo_90A)    textBox10    保存 失敗");
 
 
-				Flag = WritePrivateProfileString("FontSize_160A", "FontS_160A", textBox12.Text, updir);
+				Flag = WritePrivateProfileString("FontSize_160A", "FontS_160A", textBox12.Text, iniPath);
 
 				if (Flag == 0)
 					MessageBox.Show("Font Size  160_A  (Memo_160A)    textBox12    保存 失敗");
 
-				Flag = WritePrivateProfileString("FontSize_440W", "FontS_440W", textBox25.Text, updir);
+				Flag = WritePrivateProfileString("FontSize_440W", "FontS_440W", textBox25.Text, iniPath);
 
 				if (Flag == 0)
 					MessageBox.Show("Font Size  Wide14  (FontS_440W)    textBox25    保存 失敗");
 
-				Flag = WritePrivateProfileString("Mojikan_90A", "Del_90A", textBox26.Text, updir);
+				Flag = WritePrivateProfileString("Mojikan_90A", "Del_90A", textBox26.Text, iniPath);
 
 				if (Flag == 0)
 					MessageBox.Show("Mojikan  90_A  (SP_90A)    textBox26    保存 失敗");
 
-				Flag = WritePrivateProfileString("Mojikan_160A", "Del_160A", textBox27.Text, updir);
+				Flag = WritePrivateProfileString("Mojikan_160A", "Del_160A", textBox27.Text, iniPath);
 
 				if (Flag == 0)
 					MessageBox.Show("Mojikan  160_A  (SP_160A)    textBox27    保存 失敗");
 
-				Flag = WritePrivateProfileString("Mojikan_Wide14", "Del_Wide14", textBox28.Text, updir);
+				Flag = WritePrivateProfileString("Mojikan_Wide14", "Del_Wide14", textBox28.Text, iniPath);
 
 				if (Flag == 0)
 					MessageBox.Show("Mojikan  Wide14  (Del_Wide14)    textBox28    保存 失敗");
 
 				// Each channel mark is stored from its mirror text box, so that box must already
 				// hold the state to be saved.
-				Flag = WritePrivateProfileString("TX1_CH", "checkBox2", textBox30.Text, updir);
+				Flag = WritePrivateProfileString("TX1_CH", "checkBox2", textBox30.Text, iniPath);
 
 				if (Flag == 0)
 					MessageBox.Show("TX1_CH  Mark     (checkBox2) 保存 失敗");
 
-				Flag = WritePrivateProfileString("TX3_CH", "checkBox4", textBox31.Text, updir);
+				Flag = WritePrivateProfileString("TX3_CH", "checkBox4", textBox31.Text, iniPath);
 
 				if (Flag == 0)
 					MessageBox.Show("TX2_CH  Mark     (checkBox4) 保存 失敗");
 
-				Flag = WritePrivateProfileString("TX4_CH", "checkBox5", textBox32.Text, updir);
+				Flag = WritePrivateProfileString("TX4_CH", "checkBox5", textBox32.Text, iniPath);
 
 				if (Flag == 0)
 					MessageBox.Show("TX4_CH  Mark     (checkBox5) 保存 失敗");
 
-				Flag = WritePrivateProfileString("TX5_CH", "checkBox6", textBox33.Text, updir);
+				Flag = WritePrivateProfileString("TX5_CH", "checkBox6", textBox33.Text, iniPath);
 
 				if (Flag == 0)
 					MessageBox.Show("TX5_CH  Mark     (checkBox4) 保存 失敗");
 
-				Flag = WritePrivateProfileString("TX7_CH", "checkBox3", textBox34.Text, updir);
+				Flag = WritePrivateProfileString("TX7_CH", "checkBox3", textBox34.Text, iniPath);
 
 				if (Flag == 0)
 					MessageBox.Show("TX7_CH  Mark     (checkBox3) 保存 失敗");
@@ -274,167 +274,167 @@ namespace FlowText1010p
 				// Each free-text list is stored as ten entries, numbered 0 to 9, plus a "_p" key
 				// for the selected position. The same layout repeats for comboBox5, comboBox6 and
 				// comboBox7.
-				Flag = WritePrivateProfileString("FreeText_1_0", "comboBox5_0", Combo5_0, updir);
+				Flag = WritePrivateProfileString("FreeText_1_0", "comboBox5_0", Combo5_0, iniPath);
 
 				if (Flag == 0)
 					MessageBox.Show("FreeText_1_0 (comboBox5) 保存 失敗");
 
-				Flag = WritePrivateProfileString("FreeText_1_1", "comboBox5_1", Combo5_1, updir);
+				Flag = WritePrivateProfileString("FreeText_1_1", "comboBox5_1", Combo5_1, iniPath);
 
 				if (Flag == 0)
 					MessageBox.Show("FreeText_1_1 (comboBox5) 保存 失敗");
 
-				Flag = WritePrivateProfileString("FreeText_1_2", "comboBox5_2", Combo5_2, updir);
+				Flag = WritePrivateProfileString("FreeText_1_2", "comboBox5_2", Combo5_2, iniPath);
 
 				if (Flag == 0)
 					MessageBox.Show("FreeText_1_2 (comboBox5) 保存 失敗");
 
-				Flag = WritePrivateProfileString("FreeText_1_3", "comboBox5_3", Combo5_3, updir);
+				Flag = WritePrivateProfileString("FreeText_1_3", "comboBox5_3", Combo5_3, iniPath);
 
 				if (Flag == 0)
 					MessageBox.Show("FreeText_1_3 (comboBox5) 保存 失敗");
 
-				Flag = WritePrivateProfileString("FreeText_1_4", "comboBox5_4", Combo5_4, updir);
+				Flag = WritePrivateProfileString("FreeText_1_4", "comboBox5_4", Combo5_4, iniPath);
 
 				if (Flag == 0)
 					MessageBox.Show("FreeText_1_4 (comboBox5) 保存 失敗");
 
-				Flag = WritePrivateProfileString("FreeText_1_5", "comboBox5_5", Combo5_5, updir);
+				Flag = WritePrivateProfileString("FreeText_1_5", "comboBox5_5", Combo5_5, iniPath);
 
 				if (Flag == 0)
 					MessageBox.Show("FreeText_1_5 (comboBox5) 保存 失敗");
 
-				Flag = WritePrivateProfileString("FreeText_1_6", "comboBox5_6", Combo5_6, updir);
+				Flag = WritePrivateProfileString("FreeText_1_6", "comboBox5_6", Combo5_6, iniPath);
 
 				if (Flag == 0)
 					MessageBox.Show("FreeText_1_6 (comboBox5) 保存 失敗");
 
-				Flag = WritePrivateProfileString("FreeText_1_7", "comboBox5_7", Combo5_7, updir);
+				Flag = WritePrivateProfileString("FreeText_1_7", "comboBox5_7", Combo5_7, iniPath);
 
 				if (Flag == 0)
 					MessageBox.Show("FreeText_1_7 (comboBox5) 保存 失敗");
 
-				Flag = WritePrivateProfileString("FreeText_1_8", "comboBox5_8", Combo5_8, updir);
+				Flag = WritePrivateProfileString("FreeText_1_8", "comboBox5_8", Combo5_8, iniPath);
 
 				if (Flag == 0)
 					MessageBox.Show("FreeText_1_8 (comboBox5) 保存 失敗");
 
-				Flag = WritePrivateProfileString("FreeText_1_9", "comboBox5_9", Combo5_9, updir);
+				Flag = WritePrivateProfileString("FreeText_1_9", "comboBox5_9", Combo5_9, iniPath);
 
 				if (Flag == 0)
 					MessageBox.Show("FreeText_1_9 (comboBox5) 保存 失敗");
 
-				Flag = WritePrivateProfileString("FreeText_1_p", "comboBox5_p", Combo5_p, updir);
+				Flag = WritePrivateProfileString("FreeText_1_p", "comboBox5_p", Combo5_p, iniPath);
 
 				if (Flag == 0)
 					MessageBox.Show("comboBox5 Index  保存 失敗");
 
-				Flag = WritePrivateProfileString("FreeText_2_0", "comboBox6_0", Combo6_0, updir);
+				Flag = WritePrivateProfileString("FreeText_2_0", "comboBox6_0", Combo6_0, iniPath);
 
 				if (Flag == 0)
 					MessageBox.Show("FreeText_2_0 (comboBox6) 保存 失敗");
 
-				Flag = WritePrivateProfileString("FreeText_2_1", "comboBox6_1", Combo6_1, updir);
+				Flag = WritePrivateProfileString("FreeText_2_1", "comboBox6_1", Combo6_1, iniPath);
 
 				if (Flag == 0)
 					MessageBox.Show("FreeText_2_1 (comboBox6) 保存 失敗");
 
-				Flag = WritePrivateProfileString("FreeText_2_2", "comboBox6_2", Combo6_2, updir);
+				Flag = WritePrivateProfileString("FreeText_2_2", "comboBox6_2", Combo6_2, iniPath);
 
 				if (Flag == 0)
 					MessageBox.Show("FreeText_2_2 (comboBox6) 保存 失敗");
 
-				Flag = WritePrivateProfileString("FreeText_2_3", "comboBox6_3", Combo6_3, updir);
+				Flag = WritePrivateProfileString("FreeText_2_3", "comboBox6_3", Combo6_3, iniPath);
 
 				if (Flag == 0)
 					MessageBox.Show("FreeText_2_3 (comboBox6) 保存 失敗");
 
-				Flag = WritePrivateProfileString("FreeText_2_4", "comboBox6_4", Combo6_4, updir);
+				Flag = WritePrivateProfileString("FreeText_2_4", "comboBox6_4", Combo6_4, iniPath);
 
 				if (Flag == 0)
 					MessageBox.Show("FreeText_2_4 (comboBox6) 保存 失敗");
 
-				Flag = WritePrivateProfileString("FreeText_2_5", "comboBox6_5", Combo6_5, updir);
+				Flag = WritePrivateProfileString("FreeText_2_5", "comboBox6_5", Combo6_5, iniPath);
 
 				if (Flag == 0)
 					MessageBox.Show("FreeText_2_5 (comboBox6) 保存 失敗");
 
-				Flag = WritePrivateProfileString("FreeText_2_6", "comboBox6_6", Combo6_6, updir);
+				Flag = WritePrivateProfileString("FreeText_2_6", "comboBox6_6", Combo6_6, iniPath);
 
 				if (Flag == 0)
 					MessageBox.Show("FreeText_2_6 (comboBox6) 保存 失敗");
 
-				Flag = WritePrivateProfileString("FreeText_2_7", "comboBox6_7", Combo6_7, updir);
+				Flag = WritePrivateProfileString("FreeText_2_7", "comboBox6_7", Combo6_7, iniPath);
 
 				if (Flag == 0)
 					MessageBox.Show("FreeText_2_7 (comboBox6) 保存 失敗");
 
-				Flag = WritePrivateProfileString("FreeText_2_8", "comboBox6_8", Combo6_8, updir);
+				Flag = WritePrivateProfileString("FreeText_2_8", "comboBox6_8", Combo6_8, iniPath);
 
 				if (Flag == 0)
 					MessageBox.Show("FreeText_2_8 (comboBox6) 保存 失敗");
 
-				Flag = WritePrivateProfileString("FreeText_2_9", "comboBox6_9", Combo6_9, updir);
+				Flag = WritePrivateProfileString("FreeText_2_9", "comboBox6_9", Combo6_9, iniPath);
 
 				if (Flag == 0)
 					MessageBox.Show("FreeText_2_9 (comboBox6) 保存 失敗");
 
-				Flag = WritePrivateProfileString("FreeText_2_p", "comboBox6_p", Combo6_p, updir);
+				Flag = WritePrivateProfileString("FreeText_2_p", "comboBox6_p", Combo6_p, iniPath);
 
 				if (Flag == 0)
 					MessageBox.Show("comboBox6 Index  保存 失敗");
 
-				Flag = WritePrivateProfileString("FreeText_3_0", "comboBox7_0", Combo7_0, updir);
+				Flag = WritePrivateProfileString("FreeText_3_0", "comboBox7_0", Combo7_0, iniPath);
 
 				if (Flag == 0)
 					MessageBox.Show("FreeText_3_0        (comboBox7) 保存 失敗");
 
-				Flag = WritePrivateProfileString("FreeText_3_1", "comboBox7_1", Combo7_1, updir);
+				Flag = WritePrivateProfileString("FreeText_3_1", "comboBox7_1", Combo7_1, iniPath);
 
 				if (Flag == 0)
 					MessageBox.Show("FreeText_3_1          (comboBox7) 保存 失敗");
 
-				Flag = WritePrivateProfileString("FreeText_3_2", "comboBox7_2", Combo7_2, updir);
+				Flag = WritePrivateProfileString("FreeText_3_2", "comboBox7_2", Combo7_2, iniPath);
 
 				if (Flag == 0)
 					MessageBox.Show("FreeText_3_2         (comboBox7) 保存 失敗");
 
-				Flag = WritePrivateProfileString("FreeText_3_3", "comboBox7_3", Combo7_3, updir);
+				Flag = WritePrivateProfileString("FreeText_3_3", "comboBox7_3", Combo7_3, iniPath);
 
 				if (Flag == 0)
 					MessageBox.Show("FreeText3_3            (comboBox7) 保存 失敗");
 
-				Flag = WritePrivateProfileString("FreeText_3_4", "comboBox7_4", Combo7_4, updir);
+				Flag = WritePrivateProfileString("FreeText_3_4", "comboBox7_4", Combo7_4, iniPath);
 
 				if (Flag == 0)
 					MessageBox.Show("FreeText_3_4            (comboBox7) 保存 失敗");
 
-				Flag = WritePrivateProfileString("FreeText_3_5", "comboBox7_5", Combo7_5, updir);
+				Flag = WritePrivateProfileString("FreeText_3_5", "comboBox7_5", Combo7_5, iniPath);
 
 				if (Flag == 0)
 					MessageBox.Show("FreeText_3_5            (comboBox7) 保存 失敗");
 
-				Flag = WritePrivateProfileString("FreeText_3_6", "comboBox7_6", Combo7_6, updir);
+				Flag = WritePrivateProfileString("FreeText_3_6", "comboBox7_6", Combo7_6, iniPath);
 
 				if (Flag == 0)
 					MessageBox.Show("FreeText3_6           (comboBox7) 保存 失敗");
 
-				Flag = WritePrivateProfileString("FreeText_3_7", "comboBox7_7", Combo7_7, updir);
+				Flag = WritePrivateProfileString("FreeText_3_7", "comboBox7_7", Combo7_7, iniPath);
 
 				if (Flag == 0)
 					MessageBox.Show("FreeText_3_7              (comboBox7_7) 保存 失敗");
 
-				Flag = WritePrivateProfileString("FreeText_3_8", "comboBox7_8", Combo7_8, updir);
+				Flag = WritePrivateProfileString("FreeText_3_8", "comboBox7_8", Combo7_8, iniPath);
 
 				if (Flag == 0)
 					MessageBox.Show("FreeText_3_8            (comboBox7) 保存 失敗");
 
-				Flag = WritePrivateProfileString("FreeText_3_9", "comboBox7_9", Combo7_9, updir);
+				Flag = WritePrivateProfileString("FreeText_3_9", "comboBox7_9", Combo7_9, iniPath);
 
 				if (Flag == 0)
 					MessageBox.Show("FreeText_3_9               (comboBox7) 保存 失敗");
 
-				Flag = WritePrivateProfileString("FreeText_3_p", "comboBox7_p", Combo7_p, updir);
+				Flag = WritePrivateProfileString("FreeText_3_p", "comboBox7_p", Combo7_p, iniPath);
 
 				if (Flag == 0)
 					MessageBox.Show("FreeText_3_p              comboBox7  Index  保存 失敗");
