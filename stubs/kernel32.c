@@ -29,7 +29,7 @@ static char *read_all(const char *path)
     return text;
 }
 
-/* Length of a line's name: up to '=' for a key, up to ']' for a section. */
+/* Whether a line starts with name followed by end: '=' for a key, ']' for a section. */
 static int name_is(const char *line, const char *name, char end)
 {
     size_t len = strlen(name);
