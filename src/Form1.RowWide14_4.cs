@@ -308,7 +308,7 @@ namespace FlowText1010p
                 // = 44100 and i = 100, the phase is 2π·445·100/44100 ≈ 6.34 rad. Every one of the
                 // 138 fields is summed on every sample, ticked or not, so each field's current
                 // value, whatever it is, shapes the sound.
-                double t = full * generateWave_440_W_4(2 * Math.PI * F4_0 * i / fs) +
+                double waveSum = full * generateWave_440_W_4(2 * Math.PI * F4_0 * i / fs) +
                            full * generateWave_440_W_4(2 * Math.PI * F4_1 * i / fs) +
                            full * generateWave_440_W_4(2 * Math.PI * F4_2 * i / fs) +
                            full * generateWave_440_W_4(2 * Math.PI * F4_3 * i / fs) +
@@ -447,14 +447,14 @@ namespace FlowText1010p
                            full * generateWave_440_W_4(2 * Math.PI * F4_136 * i / fs) +
                            full * generateWave_440_W_4(2 * Math.PI * F4_137 * i / fs);
                 // Floor rounds toward negative infinity, so 2.7 becomes 2 and -2.5 becomes -3.
-                // After this step t is a whole number, so the conversion below has no fraction
-                // left to round.
-                t = Math.Floor(t);
+                // After this step waveSum is a whole number, so the conversion below has no
+                // fraction left to round.
+                waveSum = Math.Floor(waveSum);
 
-                // Convert.ToInt32 throws OverflowException when t is outside the int range or is
-                // NaN. A large full value or many tones at high amplitude can make the whole call
+                // Convert.ToInt32 throws OverflowException when waveSum is outside the int range or
+                // is NaN. A large full value or many tones at high amplitude can make the whole call
                 // fail here, not just this one sample.
-                signal[i] = Convert.ToInt32(t);
+                signal[i] = Convert.ToInt32(waveSum);
             }
 
             // The array holds n = dur·fs samples. For example, 2 s at 44100 Hz gives 88200
