@@ -750,6 +750,7 @@ namespace FlowText1010p
 
                     // PORT  OPEN
 
+                    textBox40.Text = comboBox1.Text;
                     if (textBox40.Text == "NONE")
                     {
                     }

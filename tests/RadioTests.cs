@@ -36,6 +36,28 @@ namespace FlowText1010p.Tests
         }
 
         [Fact]
+        public void APortPluggedInAfterTheStartIsTypedAndOpened()
+        {
+            using (var form = Harness.Start())
+            {
+                // The list holds the ports found at the start, so a later one is typed by name.
+                Process.Start("ln", "-sf /dev/ttyUSB9 /dev/ttyUSB8").WaitForExit();
+                try
+                {
+                    form.Raise("button17_Click");
+                    form.Get<ComboBox>("comboBox1").Text = "/dev/ttyUSB8";
+                    form.Raise("button17_Click");
+                    Assert.True(form.Get<SerialPort>("serialPort1").IsOpen);
+                    Assert.Equal("/dev/ttyUSB8", form.Get<TextBox>("textBox40").Text);
+                }
+                finally
+                {
+                    System.IO.File.Delete("/dev/ttyUSB8");
+                }
+            }
+        }
+
+        [Fact]
         public void PttTestKeysTheTransmitterForTwoSeconds()
         {
             using (var form = Harness.Start())
