@@ -21,6 +21,8 @@ namespace FlowText1010p
                 for (int TX_I = 0; TX_I < TX_K; TX_I++)
                 {
                     Wa = TX_Text.Substring(TX_I, 1);
+                    Invoke((MethodInvoker)delegate
+                    {
                     if (Wa == "A")
                     {
                         ch_1_6.Checked = true;
@@ -2347,7 +2349,8 @@ namespace FlowText1010p
                         ch_7_9.Checked = true;
                         ST_90A_7 = 2; Lev90A_7 = M_Lev90A - SLev90A_2;
                     }
-                    if (textBox3.Text == "90_A")
+                    });
+                    if ((string)Invoke((Func<string>)(() => textBox3.Text)) == "90_A")
                     {
                         for (int LL = 1; LL <= 100; LL++) 
                         {
@@ -2444,6 +2447,8 @@ namespace FlowText1010p
                         player.Stop();
 
                         
+                        Invoke((MethodInvoker)delegate
+                        {
                         ch_1_0.Checked = false;ch_1_1.Checked = false;ch_1_2.Checked = false;ch_1_3.Checked = false;ch_1_4.Checked = false;ch_1_5.Checked = false;ch_1_6.Checked = false; ch_1_7.Checked = false; ch_1_8.Checked = false;
                         ch_1_9.Checked = false; ch_1_10.Checked = false; ch_1_11.Checked = false; ch_1_12.Checked = false; ch_1_13.Checked = false; ch_1_14.Checked = false; ch_1_15.Checked = false; ch_1_16.Checked = false; ch_1_17.Checked = false;
                         ch_2_0.Checked = false; ch_2_1.Checked = false; ch_2_2.Checked = false; ch_2_3.Checked = false; ch_2_4.Checked = false; ch_2_5.Checked = false; ch_2_6.Checked = false; ch_2_7.Checked = false; ch_2_8.Checked = false;
@@ -2458,6 +2463,7 @@ namespace FlowText1010p
                         ch_6_9.Checked = false; ch_6_10.Checked = false; ch_6_11.Checked = false; ch_6_12.Checked = false; ch_6_13.Checked = false; ch_6_14.Checked = false; ch_6_15.Checked = false; ch_6_16.Checked = false; ch_6_17.Checked = false;
                         ch_7_0.Checked = false; ch_7_1.Checked = false; ch_7_2.Checked = false; ch_7_3.Checked = false; ch_7_4.Checked = false; ch_7_5.Checked = false; ch_7_6.Checked = false; ch_7_7.Checked = false; ch_7_8.Checked = false;
                         ch_7_9.Checked = false; ch_7_10.Checked = false; ch_7_11.Checked = false; ch_7_12.Checked = false; ch_7_13.Checked = false; ch_7_14.Checked = false; ch_7_15.Checked = false; ch_7_16.Checked = false; ch_7_17.Checked = false;
+                        });
                         wavStream = PrepareStream(wavHdr, PrepareWave_90A_1_X(Del_90A, fa, fs));
                         wavStream = PrepareStream(wavHdr, PrepareWave_90A_2_X(Del_90A, fa, fs));
                         wavStream = PrepareStream(wavHdr, PrepareWave_90A_3_X(Del_90A, fa, fs));
@@ -2470,8 +2476,11 @@ namespace FlowText1010p
                 }
                 serialPort1.DtrEnable = false;
                 serialPort1.RtsEnable = false;
-                button1.Text = "90_A TX";
-                button1.BackColor = SystemColors.Control;
+                Invoke((MethodInvoker)delegate
+                {
+                    button1.Text = "90_A TX";
+                    button1.BackColor = SystemColors.Control;
+                });
                 backgroundWorker1.Dispose();
             }
             catch (Exception ex)
@@ -2481,7 +2490,7 @@ namespace FlowText1010p
                 backgroundWorker1.Dispose();
                 serialPort1.DtrEnable = false;
                 serialPort1.RtsEnable = false;
-                MessageBox.Show(ex.Message, "botton1   90_A    TX        Error");
+                Invoke((MethodInvoker)delegate { MessageBox.Show(ex.Message, "botton1   90_A    TX        Error"); });
             }
         }
 
