@@ -52,6 +52,8 @@ namespace FlowText1010p
                             // the previous matched character left, because this method never
                             // resets them.
                             Wa = TX_Text.Substring(a, 1);
+                            Invoke((MethodInvoker)delegate
+                            {
 
 
 
@@ -1779,6 +1781,7 @@ namespace FlowText1010p
                             ST_160A_7 = 5;
                             Lev160A_7 = M_Lev160A - SLev160A_5;
                         }
+                            });
 
                             // Playback happens only when textBox3 holds exactly "160_A", and the
                             // comparison is case-sensitive. With any other text the dots are still
@@ -1786,7 +1789,7 @@ namespace FlowText1010p
                             // grid is not cleared either, because the clear below sits inside this
                             // branch, so each later character's dots are added onto those already
                             // checked.
-                            if (textBox3.Text == "160_A")
+                            if ((string)Invoke((Func<string>)(() => textBox3.Text)) == "160_A")
                              {
 
                                     // This 100-pass loop is the only place the run looks at
@@ -1956,6 +1959,8 @@ namespace FlowText1010p
                                     // dots and never clear them. Clearing after playback rather
                                     // than before keeps the whole character visible while all
                                     // seven of its rows are sent.
+                                    Invoke((MethodInvoker)delegate
+                                    {
                                     ch_1_0.Checked = false; ch_1_1.Checked = false; ch_1_2.Checked = false; ch_1_3.Checked = false; ch_1_4.Checked = false; ch_1_5.Checked = false; ch_1_6.Checked = false; ch_1_7.Checked = false; ch_1_8.Checked = false; ch_1_9.Checked = false; ch_1_10.Checked = false; ch_1_11.Checked = false; ch_1_12.Checked = false; ch_1_13.Checked = false; ch_1_14.Checked = false; ch_1_15.Checked = false; ch_1_16.Checked = false; ch_1_17.Checked = false; ch_1_18.Checked = false; ch_1_19.Checked = false; ch_1_20.Checked = false; ch_1_21.Checked = false; ch_1_22.Checked = false; ch_1_23.Checked = false; ch_1_24.Checked = false; ch_1_25.Checked = false; ch_1_26.Checked = false; ch_1_27.Checked = false; ch_1_28.Checked = false; ch_1_29.Checked = false; ch_1_30.Checked = false; ch_1_31.Checked = false;
                                     ch_2_0.Checked = false; ch_2_1.Checked = false; ch_2_2.Checked = false; ch_2_3.Checked = false; ch_2_4.Checked = false; ch_2_5.Checked = false; ch_2_6.Checked = false; ch_2_7.Checked = false; ch_2_8.Checked = false; ch_2_9.Checked = false; ch_2_10.Checked = false; ch_2_11.Checked = false; ch_2_12.Checked = false; ch_2_13.Checked = false; ch_2_14.Checked = false; ch_2_15.Checked = false; ch_2_16.Checked = false; ch_2_17.Checked = false; ch_2_18.Checked = false; ch_2_19.Checked = false; ch_2_20.Checked = false; ch_2_21.Checked = false; ch_2_22.Checked = false; ch_2_23.Checked = false; ch_2_24.Checked = false; ch_2_25.Checked = false; ch_2_26.Checked = false; ch_2_27.Checked = false; ch_2_28.Checked = false; ch_2_29.Checked = false; ch_2_30.Checked = false; ch_2_31.Checked = false;
                                     ch_3_0.Checked = false; ch_3_1.Checked = false; ch_3_2.Checked = false; ch_3_3.Checked = false; ch_3_4.Checked = false; ch_3_5.Checked = false; ch_3_6.Checked = false; ch_3_7.Checked = false; ch_3_8.Checked = false; ch_3_9.Checked = false; ch_3_10.Checked = false; ch_3_11.Checked = false; ch_3_12.Checked = false; ch_3_13.Checked = false; ch_3_14.Checked = false; ch_3_15.Checked = false; ch_3_16.Checked = false; ch_3_17.Checked = false; ch_3_18.Checked = false; ch_3_19.Checked = false; ch_3_20.Checked = false; ch_3_21.Checked = false; ch_3_22.Checked = false; ch_3_23.Checked = false; ch_3_24.Checked = false; ch_3_25.Checked = false; ch_3_26.Checked = false; ch_3_27.Checked = false; ch_3_28.Checked = false; ch_3_29.Checked = false; ch_3_30.Checked = false; ch_3_31.Checked = false;
@@ -1963,6 +1968,7 @@ namespace FlowText1010p
                                     ch_5_0.Checked = false; ch_5_1.Checked = false; ch_5_2.Checked = false; ch_5_3.Checked = false; ch_5_4.Checked = false; ch_5_5.Checked = false; ch_5_6.Checked = false; ch_5_7.Checked = false; ch_5_8.Checked = false; ch_5_9.Checked = false; ch_5_10.Checked = false; ch_5_11.Checked = false; ch_5_12.Checked = false; ch_5_13.Checked = false; ch_5_14.Checked = false; ch_5_15.Checked = false; ch_5_16.Checked = false; ch_5_17.Checked = false; ch_5_18.Checked = false; ch_5_19.Checked = false; ch_5_20.Checked = false; ch_5_21.Checked = false; ch_5_22.Checked = false; ch_5_23.Checked = false; ch_5_24.Checked = false; ch_5_25.Checked = false; ch_5_26.Checked = false; ch_5_27.Checked = false; ch_5_28.Checked = false; ch_5_29.Checked = false; ch_5_30.Checked = false; ch_5_31.Checked = false;
                                     ch_6_0.Checked = false; ch_6_1.Checked = false; ch_6_2.Checked = false; ch_6_3.Checked = false; ch_6_4.Checked = false; ch_6_5.Checked = false; ch_6_6.Checked = false; ch_6_7.Checked = false; ch_6_8.Checked = false; ch_6_9.Checked = false; ch_6_10.Checked = false; ch_6_11.Checked = false; ch_6_12.Checked = false; ch_6_13.Checked = false; ch_6_14.Checked = false; ch_6_15.Checked = false; ch_6_16.Checked = false; ch_6_17.Checked = false; ch_6_18.Checked = false; ch_6_19.Checked = false; ch_6_20.Checked = false; ch_6_21.Checked = false; ch_6_22.Checked = false; ch_6_23.Checked = false; ch_6_24.Checked = false; ch_6_25.Checked = false; ch_6_26.Checked = false; ch_6_27.Checked = false; ch_6_28.Checked = false; ch_6_29.Checked = false; ch_6_30.Checked = false; ch_6_31.Checked = false;
                                     ch_7_0.Checked = false; ch_7_1.Checked = false; ch_7_2.Checked = false; ch_7_3.Checked = false; ch_7_4.Checked = false; ch_7_5.Checked = false; ch_7_6.Checked = false; ch_7_7.Checked = false; ch_7_8.Checked = false; ch_7_9.Checked = false; ch_7_10.Checked = false; ch_7_11.Checked = false; ch_7_12.Checked = false; ch_7_13.Checked = false; ch_7_14.Checked = false; ch_7_15.Checked = false; ch_7_16.Checked = false; ch_7_17.Checked = false; ch_7_18.Checked = false; ch_7_19.Checked = false; ch_7_20.Checked = false; ch_7_21.Checked = false; ch_7_22.Checked = false; ch_7_23.Checked = false; ch_7_24.Checked = false; ch_7_25.Checked = false; ch_7_26.Checked = false; ch_7_27.Checked = false; ch_7_28.Checked = false; ch_7_29.Checked = false; ch_7_30.Checked = false; ch_7_31.Checked = false;
+                                    });
 
 
                                     wavStream = PrepareStream(wavHdr, PrepareWave_160A_1_X(Del_160A, fa, fs));
@@ -2012,7 +2018,7 @@ namespace FlowText1010p
                 player.Stop();
                 backgroundWorker2.CancelAsync();
                 backgroundWorker2.Dispose();
-                MessageBox.Show(ex.Message, "botton19   160_A    TX        Error");
+                Invoke((MethodInvoker)delegate { MessageBox.Show(ex.Message, "botton19   160_A    TX        Error"); });
             }
         }
 

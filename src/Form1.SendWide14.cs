@@ -75,6 +75,8 @@ namespace FlowText1010p
                 // row r over all fourteen cells.
                 string Word = textBox2.Text;
                 int[] ST = new int[8];
+                Invoke((MethodInvoker)delegate
+                {
                 for (int i = 0; i < Word.Length; i++)
                 {
                     string[] glyph;
@@ -92,6 +94,7 @@ namespace FlowText1010p
                         }
                     }
                 }
+                });
 
                 // Each dot is as loud as in a full row of 138, which peaks at 0.9 of full.
                 ST_W14_1 = ST[1]; LevW14_1 = 0.9 * ST[1] / 138;
@@ -102,7 +105,7 @@ namespace FlowText1010p
                 ST_W14_6 = ST[6]; LevW14_6 = 0.9 * ST[6] / 138;
                 ST_W14_7 = ST[7]; LevW14_7 = 0.9 * ST[7] / 138;
 
-                if (textBox3.Text == "Wide14")
+                if ((string)Invoke((Func<string>)(() => textBox3.Text)) == "Wide14")
                 {
                     for (int r = 1; r <= 7; r++)
                     {
@@ -136,7 +139,7 @@ namespace FlowText1010p
                 serialPort1.RtsEnable = false;
                 player.Dispose();
                 player.Stop();
-                MessageBox.Show(ex.Message, "button16   Wide14    TX        Error");
+                Invoke((MethodInvoker)delegate { MessageBox.Show(ex.Message, "button16   Wide14    TX        Error"); });
             }
         }
 

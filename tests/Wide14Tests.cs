@@ -27,8 +27,7 @@ namespace FlowText1010p.Tests
                 Assert.False(form.Get<Button>("button16").Enabled);
 
                 // The levels are set once every dot is drawn, before the first row sounds.
-                while (form.Get<double>("ST_W14_7") == 0)
-                    System.Threading.Thread.Sleep(10);
+                Harness.Pump(() => form.Get<double>("ST_W14_7") != 0);
                 var dots = form.Dots().Select(d => d.Split('_').Select(int.Parse).ToArray()).ToList();
                 for (int cell = 0; cell < 14; cell++)
                     Assert.Contains(dots, d => d[1] / 10 == cell);
