@@ -1789,7 +1789,7 @@ namespace FlowText1010p
                             // grid is not cleared either, because the clear below sits inside this
                             // branch, so each later character's dots are added onto those already
                             // checked.
-                            if ((string)Invoke((Func<string>)(() => textBox3.Text)) == "160_A")
+                            if (textBox3.Text == "160_A")
                              {
 
                                     // This 100-pass loop is the only place the run looks at

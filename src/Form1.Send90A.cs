@@ -2350,7 +2350,7 @@ namespace FlowText1010p
                         ST_90A_7 = 2; Lev90A_7 = M_Lev90A - SLev90A_2;
                     }
                     });
-                    if ((string)Invoke((Func<string>)(() => textBox3.Text)) == "90_A")
+                    if (textBox3.Text == "90_A")
                     {
                         for (int LL = 1; LL <= 100; LL++) 
                         {

@@ -105,7 +105,7 @@ namespace FlowText1010p
                 ST_W14_6 = ST[6]; LevW14_6 = 0.9 * ST[6] / 138;
                 ST_W14_7 = ST[7]; LevW14_7 = 0.9 * ST[7] / 138;
 
-                if ((string)Invoke((Func<string>)(() => textBox3.Text)) == "Wide14")
+                if (textBox3.Text == "Wide14")
                 {
                     for (int r = 1; r <= 7; r++)
                     {
