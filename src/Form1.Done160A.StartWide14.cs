@@ -938,7 +938,9 @@ namespace FlowText1010p
 
                         else
                         {
-                            DateTime dt_min = new DateTime(s_year, s_month, s_day, s_hour, l_min, s_sec);
+                            // At minute 59 the next minute lies in the next hour, so its date and hour
+                            // come from dt2 too.
+                            DateTime dt_min = new DateTime(dt2.Year, dt2.Month, dt2.Day, dt2.Hour, l_min, s_sec);
                             TimeSpan ts_dif_sec = dt_min.Subtract(dt1);
                             string st_sec_mini_sec = ts_dif_sec.TotalSeconds.ToString("##.##");
                             int no = 60 - s_sec;

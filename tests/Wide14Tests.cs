@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -87,6 +88,26 @@ namespace FlowText1010p.Tests
                 form.Raise("button16_Click");
                 Assert.InRange(timer.Interval, left + 58000, left + 60000);
                 timer.Enabled = false;
+
+                // At minute 59 the next minute lies in the next hour. The local zone is set so
+                // that the clock reads minute 59; the field is Mono's own cache.
+                object cache = typeof(TimeZoneInfo).GetField("s_cachedData", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
+                cache.GetType().GetField("_localTimeZone", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(cache,
+                    TimeZoneInfo.CreateCustomTimeZone("59", TimeSpan.FromMinutes(59 - DateTime.UtcNow.Minute), "59", "59"));
+                try
+                {
+                    Assert.Equal(59, DateTime.Now.Minute);
+                    form.Get<RadioButton>("radioButton2").Checked = true;
+                    left = (60 - DateTime.Now.Second) * 1000;
+                    form.Raise("button16_Click");
+                    Assert.True(timer.Enabled);
+                    Assert.InRange(timer.Interval, left + 58000, left + 60000);
+                    timer.Enabled = false;
+                }
+                finally
+                {
+                    TimeZoneInfo.ClearCachedData();
+                }
             }
         }
     }
