@@ -15,7 +15,19 @@ namespace FlowText1010p
             Application.SetCompatibleTextRenderingDefault(false);
             // Visual styles and text rendering must be set before the first form is created and
             // run.
-            Application.Run(new Form1());
+            ApplicationContext context = new ApplicationContext(new Form1());
+            // Under mono, a close that an Application.DoEvents call takes in, as one during a
+            // send's completion handler, loses the quit message with the window, and the loop
+            // would wait on. Once the window is gone, the loop is ended here.
+            Application.Idle += delegate
+            {
+                if (context.MainForm != null && context.MainForm.IsDisposed)
+                {
+                    context.MainForm = null;
+                    Application.Exit();
+                }
+            };
+            Application.Run(context);
         }
     }
 }

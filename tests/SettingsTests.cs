@@ -1,4 +1,8 @@
+using System;
 using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -46,6 +50,46 @@ namespace FlowText1010p.Tests
                 Assert.Equal("CQ_TEST", form.Get<ComboBox>("comboBox5").Text);
                 Assert.Empty(Harness.Messages);
             }
+        }
+
+        [Fact]
+        public void AClosePumpedByApplicationDoEventsEndsTheProgram()
+        {
+            if (File.Exists(Harness.Ini))
+                File.Delete(Harness.Ini);
+            // The program starts through its own Main. Once its window shows, a handler pumps its
+            // messages, as a send's completion handler does between its seven resets, and the
+            // window is closed meanwhile.
+            EventHandler shown = null;
+            shown = delegate
+            {
+                Form1 form = Application.OpenForms.OfType<Form1>().FirstOrDefault(f => f.Visible);
+                if (form == null)
+                    return;
+                Application.Idle -= shown;
+                form.BeginInvoke((MethodInvoker)delegate
+                {
+                    form.BeginInvoke((MethodInvoker)form.Close);
+                    for (int i = 0; i < 7; i++)
+                    {
+                        Application.DoEvents();
+                        Thread.Sleep(100);
+                    }
+                });
+            };
+            Application.Idle += shown;
+            // Should the loop wait on, a quit is posted from outside after 15 s.
+            bool waitedOn = false;
+            var watch = new System.Threading.Timer(delegate
+            {
+                waitedOn = true;
+                Type xplat = typeof(Form).Assembly.GetType("System.Windows.Forms.XplatUI");
+                xplat.GetMethod("PostQuitMessage", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public).Invoke(null, new object[] { 0 });
+            }, null, 15000, Timeout.Infinite);
+            typeof(Form1).Assembly.EntryPoint.Invoke(null, null);
+            watch.Dispose();
+            Assert.False(waitedOn, "the program went on after its window closed");
+            Assert.True(File.Exists(Harness.Ini));
         }
 
         [Fact]
